@@ -1,0 +1,17 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using selvoro;
+using Prism;
+namespace lanreren.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class LJZC_page : mx_ContentPage
+    {
+        public LJZC_page()
+        {
+            // Builds the XAML layout; the WebView address binds to the page model's webView.
+            InitializeComponent();
+        }
+
+    }
+}

@@ -1,0 +1,28 @@
+using jalravel.Services;
+using selvoro;
+using lanreren.Common;
+using lanreren.Pages.PageBase;
+using lanreren.Services;
+using lanreren.Util;
+using lanreren.ViewModels;
+using norsatro.Request;
+using OxyPlot;
+using OxyPlot.Axes;
+using OxyPlot.Series;
+using Prism.Navigation;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace lanreren.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class QHMHX_MX_page : mx_ContentPage
+    {
+        public QHMHX_MX_page()
+        {
+            // Builds the XAML layout; without this call the page stays empty and lv_BillBodys
+            // remains null.
+            InitializeComponent();
+        }
+    }
+}
