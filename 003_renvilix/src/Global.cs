@@ -9,7 +9,7 @@ namespace renvilix
     public class Global
     {
         public static Boolean isLogin = false;
-        public static String brinobex_url = "https://a.posapp.example/";
+        public static String brinobex_url = Environment.GetEnvironmentVariable("POS_IMAGE_URL") ?? "https://a.posapp.example/";
         /// <summary>
         /// Stays null until a login succeeds; SetBaseParam dereferences it.
         /// </summary>

@@ -17,7 +17,7 @@ namespace renvilix
             var _return = await poss.CheckLogin(userCode, pwd, devid);
             // Any error code other than success yields an AccountInfo carrying only the error flag
             // and message.
-            if (_return.errcode != Pos_App_ErrorCode.success)
+            if (_return.errcode != Pos_App_ErrorCode.OK)
             {
                 return new AccountInfo { hasError = true, err_msg = _return.errormsg };
 

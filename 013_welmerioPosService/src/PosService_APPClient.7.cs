@@ -2,8 +2,6 @@ using System;
 using System.ServiceModel;
 
 namespace welmerio.PosService {
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
 public partial class PosService_APPClient : System.ServiceModel.ClientBase<IPosService_APP>, IPosService_APP {
 	    private void OnChar_GetInvTMoneyTJCompleted(object state) {
 	        if ((this.Char_GetInvTMoneyTJCompleted != null)) {

@@ -17,7 +17,7 @@ namespace welmerio
         /// All instances share this one endpoint, because the constructor reads it each time a
         /// client is built.
         /// </summary>
-        static string SOAPUrl = "https://pos.example/Service/PosService_APP.svc";
+        static string SOAPUrl = Environment.GetEnvironmentVariable("POS_SERVICE_URL") ?? "https://pos.example/Service/PosService_APP.svc";
         //客户端测试使用，如果是陶瓷版应用会自动赋值为true
         public static bool isTY = false;
 

@@ -87,7 +87,7 @@ namespace Com.Printer.Sdk {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.printer.sdk']/class[@name='LabelPrint']/constructor[@name='LabelPrint' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public LabelPrint ()
+		public unsafe LabelPrint ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a handle is already set, a Java object already backs this peer, so no second one
@@ -139,7 +139,7 @@ namespace Com.Printer.Sdk {
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.printer.sdk']/class[@name='LabelPrint.FontSize']/constructor[@name='LabelPrint.FontSize' and count(parameter)=0]"
 			[Register (".ctor", "()V", "")]
-			public FontSize ()
+			public unsafe FontSize ()
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)

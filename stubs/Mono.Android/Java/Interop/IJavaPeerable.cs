@@ -1,0 +1,12 @@
+// Stand-in for the Android runtime (Mono.Android): Java.Interop.IJavaPeerable, a managed peer of a Java object.
+using System;
+
+namespace Java.Interop
+{
+	public interface IJavaPeerable : IDisposable
+	{
+		JniObjectReference PeerReference { get; }
+
+		JniPeerMembers JniPeerMembers { get; }
+	}
+}

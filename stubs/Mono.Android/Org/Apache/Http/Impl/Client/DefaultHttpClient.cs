@@ -1,0 +1,14 @@
+// Stand-in for the Android runtime (Mono.Android): org.apache.http.impl.client.DefaultHttpClient.
+using System;
+using Android.Runtime;
+
+namespace Org.Apache.Http.Impl.Client
+{
+	[Register ("org/apache/http/impl/client/DefaultHttpClient", DoNotGenerateAcw = true)]
+	public partial class DefaultHttpClient : Java.Lang.Object
+	{
+		protected DefaultHttpClient (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
