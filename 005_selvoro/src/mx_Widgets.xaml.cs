@@ -97,7 +97,7 @@ namespace selvoro
 
 
         public static readonly BindableProperty ShowBodyCommandProperty = BindableProperty.Create(nameof(ShowBodyCommand),
-           typeof(Command), typeof(mx_SearchBar), default(Command), BindingMode.TwoWay);
+           typeof(Command), typeof(mx_Widgets), default(Command), BindingMode.TwoWay);
 
         public Command ShowBodyCommand
         {

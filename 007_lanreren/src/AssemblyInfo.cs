@@ -1,3 +1,4 @@
+global using PosService = welmerio.PosService;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

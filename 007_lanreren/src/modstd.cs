@@ -1,5 +1,4 @@
 using Acr.UserDialogs;
-using Autofac;
 using renvilix;
 using jalravel;
 using selvoro;
@@ -14,10 +13,6 @@ using OxyPlot.Xamarin.Forms;
 using Plugin.Media;
 using Plugin.Permissions;
 using Plugin.Permissions.Abstractions;
-using Prism;
-using Prism.Autofac;
-using Prism.Ioc;
-using Prism.Modularity;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -41,6 +36,9 @@ namespace lanreren
         }
 
         public static MainPage My_MPage { get; set; }
+
+        public static void SetBaseParam(Param_Base param) => renvilix.modstd.SetBaseParam(param);
+        public static Task<AccountInfo> ValiteLogin(string userCode, string pwd, string devid) => renvilix.modstd.ValiteLogin(userCode, pwd, devid);
 
         public static void InitApp()
         {
@@ -470,7 +468,7 @@ namespace lanreren
                 Param_Base param_Base = new Param_Base();
                 renvilix.modstd.SetBaseParam(param_Base);
                 Pos_App_ReInfo reg = await new welmerio.ServerOper().IsOtherUserConn(param_Base);
-                if (reg.errcode == Pos_App_ErrorCode.Normal)
+                if (reg.errcode == Pos_App_ErrorCode.OK)
                 {
                     if (reg.info == "no")
                     {
@@ -494,7 +492,7 @@ namespace lanreren
                         param_logininfo.DevicesInfo = JsonConvert.SerializeObject(ucinfo_r);
 
                         Pos_App_ReInfo reinfo = await new welmerio.ServerOper().SetConnInfo(param_logininfo);
-                        if (reinfo.errcode != Pos_App_ErrorCode.Normal)
+                        if (reinfo.errcode != Pos_App_ErrorCode.OK)
                         {
                             await UserDialogs.Instance.AlertAsync(reinfo.errormsg, "错误提示");
                             return;
@@ -566,7 +564,7 @@ namespace lanreren
 
                                         Pos_App_ReInfo reinfo = await new welmerio.ServerOper().SetConnInfo(param_logininfo);
                                         UserDialogs.Instance.HideLoading();
-                                        if (reinfo.errcode != Pos_App_ErrorCode.Normal)
+                                        if (reinfo.errcode != Pos_App_ErrorCode.OK)
                                         {
                                             await UserDialogs.Instance.AlertAsync(reinfo.errormsg, "错误提示");
                                             return;
@@ -663,7 +661,7 @@ namespace lanreren
 
                 Pos_App_ReInfo reinfo = await new welmerio.ServerOper().SetConnInfo(param_logininfo);
                 UserDialogs.Instance.HideLoading();
-                if (reinfo.errcode != Pos_App_ErrorCode.Normal)
+                if (reinfo.errcode != Pos_App_ErrorCode.OK)
                 {
                     await UserDialogs.Instance.AlertAsync(reinfo.errormsg, "错误提示");
                     return;

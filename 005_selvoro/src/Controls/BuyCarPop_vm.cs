@@ -1,4 +1,3 @@
-using mx_App_Out.Common;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using ReactiveUI;

@@ -3,7 +3,6 @@ using renvilix;
 using norsatro;
 using norsatro.Models;
 using welmerio;
-using welmerio.Models;
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Services;
 using ReactiveUI.Fody.Helpers;
@@ -114,7 +113,7 @@ namespace selvoro.Controls
 
                 // On a service error InvPCs keeps its previous value and the error message is
                 // shown. HideLoading runs before each alert, so the spinner never stays over it.
-                if (reInfo.errcode != PosService.Pos_App_ErrorCode.success)
+                if (reInfo.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     await UserDialogs.Instance.AlertAsync(reInfo.errormsg, "查找存货批次失败");

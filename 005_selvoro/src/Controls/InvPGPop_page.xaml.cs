@@ -1,6 +1,5 @@
 using renvilix;
 using jalravel;
-using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using ReactiveUI;

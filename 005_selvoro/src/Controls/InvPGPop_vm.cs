@@ -3,7 +3,6 @@ using renvilix;
 using norsatro;
 using norsatro.Models;
 using welmerio;
-using welmerio.Models;
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Services;
 using ReactiveUI.Fody.Helpers;
@@ -107,7 +106,7 @@ namespace selvoro.Controls
 
                 var reInfo = await oper.GetInvPGs(p_inv);
 
-                if (reInfo.errcode != PosService.Pos_App_ErrorCode.success)
+                if (reInfo.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     await UserDialogs.Instance.AlertAsync(reInfo.errormsg, "查找存货辅助属性失败");

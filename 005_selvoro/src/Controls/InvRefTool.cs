@@ -1,5 +1,4 @@
 using renvilix;
-using quadatia.ScanTool;
 using norsatro.Models; 
 using System;
 using System.Collections.Generic;

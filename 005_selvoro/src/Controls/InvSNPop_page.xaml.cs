@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Acr.UserDialogs;
-using selvoro.ValueConverter;
 using norsatro.Models;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;

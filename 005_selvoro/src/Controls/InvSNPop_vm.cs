@@ -129,7 +129,7 @@ namespace selvoro.Controls
             
 
                 Pos_App_ReInfo res = await oper.GetInvSNs(par);
-                if (res.errcode != Pos_App_ErrorCode.执行成功)
+                if (res.errcode != Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     await UserDialogs.Instance.AlertAsync(res.errormsg, "查找存货SN号次失败", null);

@@ -2,7 +2,6 @@ using Acr.UserDialogs;
 using renvilix;
 using norsatro;
 using welmerio;
-using welmerio.Models;
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Services;
 using ReactiveUI.Fody.Helpers;

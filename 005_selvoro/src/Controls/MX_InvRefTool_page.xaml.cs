@@ -1,14 +1,10 @@
 using norsatro;
-using norsatro.bi;
-using norsatro.bi.model;
-using welmerio.bi;
 
 using Newtonsoft.Json;
 
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 
-using Rg.Plugins.Popup.Extensions;
 
 using System.Reactive.Linq;
 

@@ -1,4 +1,3 @@
-using norsatro.bi.model;
 using System;
 using System.ComponentModel;
 using Xamarin.Forms;

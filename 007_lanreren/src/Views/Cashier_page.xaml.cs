@@ -1,10 +1,8 @@
 using selvoro;
 using lanreren.fonts;
 using lanreren.ValueConverter;
-using lanreren.Views.newbill;
 using welmerio;
 using Plugin.Permissions;
-using Prism.Autofac;
 using System;
 using Xamarin.Essentials;
 using Xamarin.Forms;

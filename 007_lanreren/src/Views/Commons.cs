@@ -7,7 +7,7 @@ using lanreren.VersionUpdate;
 using norsatro;
 using welmerio;
 using Xamarin.Forms;
-using static welmerio.PosService;
+using welmerio.PosService;
 
 namespace lanreren.Views
 {
@@ -149,14 +149,14 @@ namespace lanreren.Views
                     txt = left + mid + right2 + right;
                 }
                 // Flag "2" means large and "3" means small. Any other value keeps medium.
-                BTData_FontSize fontSize = BTData_FontSize.FontM;
+                BTData_FontSize fontSize = BTData_FontSize.Lager;
                 if (tbbigflag == "2")
                 {
-                    fontSize = BTData_FontSize.FontL;
+                    fontSize = BTData_FontSize.XXLager;
                 }
                 else if (tbbigflag == "3")
                 {
-                    fontSize = BTData_FontSize.FontS;
+                    fontSize = BTData_FontSize.Nomal;
                 }
                 // Align "1" means left and "2" means right. Any other value centres the line.
                 BTData_TextAlign textAlign = BTData_TextAlign.Center;
@@ -168,10 +168,10 @@ namespace lanreren.Views
                 {
                     textAlign = BTData_TextAlign.Right;
                 }
-                BTData_RowMargin rowMargin = BTData_RowMargin.RowM;
+                BTData_RowMargin rowMargin = BTData_RowMargin.Nomal;
                 BTData bTData = new BTData()
                 {
-                    btType = BTData_BTType.TextFont,
+                    btType = BTData_BTType.text,
                     text = txt,
                     fontSize = fontSize,
                     textAlign = textAlign,
@@ -194,7 +194,7 @@ namespace lanreren.Views
                     var imgH = int.Parse(arryimgsize[1]);
                     var imgsource = szimage.Replace("dev.vendor.example", "a.vendor.example");
                     bTData.ImageSource = imgsource;
-                    bTData.btType = BTData_BTType.Image;
+                    bTData.btType = BTData_BTType.image;
                     bTData.imgAlign = BTData_ImageAlign.Center;
                     if (tbalignflag == "1")
                     {
@@ -301,7 +301,7 @@ namespace lanreren.Views
         /// </summary>
         public static bool BeforeReInfo(Pos_App_ReInfo rejson)
         {
-            if (rejson.errcode == Pos_App_ErrorCode.PosApp_Success)
+            if (rejson.errcode == Pos_App_ErrorCode.OK)
                 return false;
             return true;
         }

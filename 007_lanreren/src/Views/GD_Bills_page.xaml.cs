@@ -1,16 +1,10 @@
 using quadatia;
-using quadatia.ble;
-using lanreren.ViewModels.ConvertOrder;
-using lanreren.ViewModels.GDAccount;
-using Prism.Navigation;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using lanreren.ViewModels.GDOrder;
 using jalravel;
 using selvoro;
 using Xamarin.Essentials;
 using Plugin.Media;
-using lanreren.ViewModels;
 
 namespace lanreren.Views
 {

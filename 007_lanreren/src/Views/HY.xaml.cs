@@ -199,7 +199,7 @@ namespace lanreren.Views
                 var param = new PosService.VMember_Params();
                 // SetBaseParam is called before Search is set so the shared request fields are
                 // filled first.
-                param.SetBaseParam();
+                modstd.SetBaseParam(param);
                 param.Search = this.Search;
 
                 ServerOper oper = new ServerOper();

@@ -78,7 +78,7 @@ namespace lanreren.Views
             {
 
                 var param = new PosService.Param_KC_InvPG();
-                param.SetBaseParam();
+                modstd.SetBaseParam(param);
 
                 param.InvID = InvID;
 

@@ -108,7 +108,7 @@ namespace lanreren.Views
             {
 
                 var param = new PosService.Param_KC_InvPG();
-                param.SetBaseParam();
+                modstd.SetBaseParam(param);
 
                 param.InvID =InvID;
                 // ICUID may be null; it goes to the server as it is.

@@ -1,4 +1,3 @@
-using lanreren.ViewModels.newbill;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -137,7 +137,7 @@ namespace lanreren.Views
             // Paging is enabled after the first page of 10, even if that page came back short; the
             // next load-more that returns nothing switches it off.
             CanLoadMore = true;
-            LoadStatus = LoadMoreStatus.HasMore;
+            LoadStatus = LoadMoreStatus.StatusHasData;
 
             UserDialogs.Instance.HideLoading();
 
@@ -182,7 +182,7 @@ namespace lanreren.Views
         [Reactive]
         public bool CanLoadMore { get; set; }
 
-        [DefaultValue(LoadMoreStatus.Default)]
+        [DefaultValue(LoadMoreStatus.StatusDefault)]
         [Reactive]
         public LoadMoreStatus LoadStatus { get; set; }
 
@@ -420,7 +420,7 @@ namespace lanreren.Views
         {
             try
             {
-                LoadStatus = LoadMoreStatus.Loading;
+                LoadStatus = LoadMoreStatus.StatusLoading;
                 // The page number goes up before the request, so a failed request still skips that
                 // page on the next attempt.
                 invparam.PageNumber = invparam.PageNumber + 1;
@@ -438,12 +438,12 @@ namespace lanreren.Views
                 if (_Invs.Count == 0)
                 {
                     CanLoadMore = false;
-                    LoadStatus = LoadMoreStatus.End;
+                    LoadStatus = LoadMoreStatus.StatusNoData;
                 }
                 else
                 {
                     CanLoadMore = true;
-                    LoadStatus = LoadMoreStatus.HasMore;
+                    LoadStatus = LoadMoreStatus.StatusHasData;
                     // New rows are appended to the existing collection so the list keeps its
                     // scroll position; SetInvQuantity then refreshes quantities on every row.
                     Invs.AddRange(_Invs);
@@ -529,12 +529,12 @@ namespace lanreren.Views
                 // End.
                 Invs = null;
                 CanLoadMore = false;
-                LoadStatus = LoadMoreStatus.Default; //清除 没有数据 状态
+                LoadStatus = LoadMoreStatus.StatusDefault; //清除 没有数据 状态
             }
             else
             {
                 CanLoadMore = true;
-                LoadStatus = LoadMoreStatus.HasMore;
+                LoadStatus = LoadMoreStatus.StatusHasData;
                 SetInvQuantity();
             }
 
@@ -570,12 +570,12 @@ namespace lanreren.Views
                 // selection.
                 Invs = null;
                 CanLoadMore = false;
-                LoadStatus = LoadMoreStatus.End;        //显示没有数据状态
+                LoadStatus = LoadMoreStatus.StatusNoData;        //显示没有数据状态
             }
             else
             {
                 CanLoadMore = true;
-                LoadStatus = LoadMoreStatus.HasMore;
+                LoadStatus = LoadMoreStatus.StatusHasData;
                 SetInvQuantity();
             }
 
@@ -964,12 +964,12 @@ namespace lanreren.Views
                     // load-more.
                     Invs = null;
                     CanLoadMore = false;
-                    LoadStatus = LoadMoreStatus.End; //显示没有数据状态
+                    LoadStatus = LoadMoreStatus.StatusNoData; //显示没有数据状态
                 }
                 else
                 {
                     CanLoadMore = true;
-                    LoadStatus = LoadMoreStatus.HasMore;
+                    LoadStatus = LoadMoreStatus.StatusHasData;
                     SetInvQuantity(); //设置数量
                 }
                 UserDialogs.Instance.HideLoading();

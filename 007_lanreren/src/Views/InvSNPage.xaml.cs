@@ -10,7 +10,7 @@ using welmerio;
 using Newtonsoft.Json;
 using ReactiveUI.Fody.Helpers;
 using Xamarin.Forms;
-using static welmerio.PosService;
+using welmerio.PosService;
 
 namespace lanreren.Views
 {

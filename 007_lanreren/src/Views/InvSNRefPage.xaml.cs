@@ -9,7 +9,7 @@ using welmerio;
 using Newtonsoft.Json;
 using ReactiveUI.Fody.Helpers;
 using Xamarin.Forms;
-using static welmerio.PosService;
+using welmerio.PosService;
 
 namespace lanreren.Views
 {
@@ -57,7 +57,7 @@ namespace lanreren.Views
                 modstd.SetBaseParam(param);
                 param.InvID = InvID;
                 var ret = await oper.GetInvSNs(param);
-                if (ret.errcode != Pos_App_ErrorCode.suc)
+                if (ret.errcode != Pos_App_ErrorCode.OK)
                 {
                     await Acr.UserDialogs.UserDialogs.Instance.AlertAsync(ret.errormsg, "查找存货SN号次失败");
                     return;

@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using selvoro;
-using Prism;
 namespace lanreren.Views
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]

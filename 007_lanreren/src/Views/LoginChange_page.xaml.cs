@@ -1,13 +1,5 @@
-using Autofac;
-using selvelin.Scanning;
-using lanreren.Icommon.DataMnanager;
-using lanreren.Icommon.VerifyManager;
 using lanreren.Interfaces;
-using lanreren.ViewModels;
 using lanreren.Views;
-using Prism;
-using Prism.Autofac;
-using Prism.Ioc;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -10,7 +10,6 @@ using welmerio;
 using Acr.UserDialogs;
 using norsatro;
 using renvilix;
-using lanreren.modMobile;
 using Newtonsoft.Json;
 
 namespace lanreren.Views
@@ -188,7 +187,7 @@ namespace lanreren.Views
 
                 UserDialogs.Instance.ShowLoading("正在执行中");
                 PosService.LoginConnUserInfo_Params p = new PosService.LoginConnUserInfo_Params();
-                p.SetBaseParam();
+                modstd.SetBaseParam(p);
                 p.isLogin = false;
                 p.DevID = Commons.GetDevicesID();
                 var oldPwd = new DataOper().GetCurr_T_Users(Global.AccountInfo.UserID);
@@ -208,7 +207,7 @@ namespace lanreren.Views
                 p.DevicesInfo = JsonConvert.SerializeObject(infos);
                 var re = await new ServerOper().SetConnInfo(p);
                 UserDialogs.Instance.HideLoading();
-                if (re.errcode != PosService.Pos_App_ErrorCode.操作成功)
+                if (re.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     isSelect = false;
                     await UserDialogs.Instance.AlertAsync(re.errormsg, "错误提示");
@@ -240,12 +239,12 @@ namespace lanreren.Views
 
                 UserDialogs.Instance.ShowLoading("正在登录");
                 PosService.Param_Base p= new PosService.Param_Base();
-                p.SetBaseParam();p.TenantID = tenantID;
+                modstd.SetBaseParam(p);p.TenantID = tenantID;
                 var re = await new ServerOper().IsOtherUserConn(p);
 
                 
                 UserDialogs.Instance.HideLoading();
-                if (re.errcode != PosService.Pos_App_ErrorCode.操作成功)
+                if (re.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     isLogin = false;
                     await UserDialogs.Instance.AlertAsync(re.errormsg, "错误提示");
@@ -286,7 +285,7 @@ namespace lanreren.Views
                      {
                          UserDialogs.Instance.ShowLoading("正在执行中");
                          PosService.LoginConnUserInfo_Params p1 = new PosService.LoginConnUserInfo_Params();
-                         p1.SetBaseParam();
+                         modstd.SetBaseParam(p1);
                          p1.isLogin = false;
                          p1.DevID = Commons.GetDevicesID();
                          var oldPwd = new DataOper().GetCurr_T_Users(Global.AccountInfo.UserID);
@@ -304,7 +303,7 @@ namespace lanreren.Views
                          p1.DevicesInfo = JsonConvert.SerializeObject(infos);
                          var re1 = await new ServerOper().SetConnInfo(p1);
                          UserDialogs.Instance.HideLoading();
-                         if (re1.errcode != PosService.Pos_App_ErrorCode.操作成功)
+                         if (re1.errcode != PosService.Pos_App_ErrorCode.OK)
                          {
                              // A failure here is only shown. The limit page stays open and the
                              // user can tap login again.

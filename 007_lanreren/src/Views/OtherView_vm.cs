@@ -1,13 +1,6 @@
 using System;
 using System.Reactive.Linq;
-using Autofac;
-using renvilix.Common;
-using selvelin.Abstractions;
 using selvoro;
-using selvoro.Common;
-using norsatro.Model;
-using welmerio.PosServices;
-using Prism.AppModel;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using Xamarin.Forms;

@@ -3,14 +3,13 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using selvoro;
 using Acr.UserDialogs;
-using static welmerio.PosService;
+using welmerio.PosService;
 using Newtonsoft.Json;
 using norsatro.Models;
 using renvilix;
 using lanreren.Views;
 using ReactiveUI.Fody.Helpers;
 using welmerio;
-using renvilix.Extensions;
 
 namespace lanreren.Views
 {
@@ -126,7 +125,7 @@ namespace lanreren.Views
                 // The loading overlay is hidden before the error check so the alert is not covered
                 // by it.
                 UserDialogs.Instance.HideLoading();
-                if (reInfo.errcode != Pos_App_ErrorCode.DONE)
+                if (reInfo.errcode != Pos_App_ErrorCode.OK)
                 {
                     await UserDialogs.Instance.AlertAsync(reInfo.errormsg);
                     isCommit = false;

@@ -12,12 +12,9 @@ using ReactiveUI.Fody.Helpers;
 using welmerio;
 using Newtonsoft.Json;
 using norsatro.Models;
-using static welmerio.PosService;
+using welmerio.PosService;
 using renvilix;
-using renvilix.Resx;
-using Autofac;
 using ZXing.Mobile;
-using renvilix.Extensions;
 
 namespace lanreren.Views
 {
@@ -78,7 +75,7 @@ namespace lanreren.Views
                 modstd.SetBaseParam(bcpst);
                 bcpst.BillID = BillID;
                 Pos_App_ReInfo reInfo = await sp.GetKC_PDBillByID(bcpst);
-                if (reInfo.errcode != Pos_App_ErrorCode.DONE)
+                if (reInfo.errcode != Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     await UserDialogs.Instance.AlertAsync(reInfo.errormsg, "查找盘点单信息失败");

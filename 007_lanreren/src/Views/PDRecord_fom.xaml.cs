@@ -43,7 +43,7 @@ namespace lanreren.Views
         [DefaultValue(true)]
         public bool CanLoadMore { get; set; }
         [Reactive]
-        [DefaultValue(LoadMoreStatus.Default)]
+        [DefaultValue(LoadMoreStatus.StatusDefault)]
         public LoadMoreStatus LoadStatus { get; set; }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace lanreren.Views
             PosService.Param_Base p = new PosService.Param_Base();
             modstd.SetBaseParam(p);
             PosService.Pos_App_ReInfo ri = await (new ServerOper()).GetKC_Store_Re(p);
-            if (ri.errcode != PosService.Pos_App_ErrorCode.succeed)
+            if (ri.errcode != PosService.Pos_App_ErrorCode.OK)
             {
                 UserDialogs.Instance.HideLoading();
                 UserDialogs.Instance.Alert(ri.errormsg);
@@ -160,7 +160,7 @@ namespace lanreren.Views
                 // Base parameters are applied to the shared search object before every request.
                 modstd.SetBaseParam(search);
                 PosService.Pos_App_ReInfo ri = await (new ServerOper()).GetKC_PDBill(search);
-                if (ri.errcode != PosService.Pos_App_ErrorCode.succeed)
+                if (ri.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     await UserDialogs.Instance.AlertAsync(ri.errormsg, "查找盘点单信息失败");
@@ -182,12 +182,12 @@ namespace lanreren.Views
                 if (listData.Count == 0)
                 {
                     CanLoadMore = false;
-                    LoadStatus = LoadMoreStatus.NoMoreData;
+                    LoadStatus = LoadMoreStatus.StatusNoData;
                 }
                 else
                 {
                     CanLoadMore = true;
-                    LoadStatus = LoadMoreStatus.HasData;
+                    LoadStatus = LoadMoreStatus.StatusHasData;
                 }
                 UserDialogs.Instance.HideLoading();
             }
@@ -240,7 +240,7 @@ namespace lanreren.Views
             try
             {
                 UserDialogs.Instance.ShowLoading("正在加载", MaskType.Clear);
-                LoadStatus = LoadMoreStatus.Loading;
+                LoadStatus = LoadMoreStatus.StatusLoading;
                 // Moves to the next page before fetching, and the new rows are appended. For
                 // example, page 2 with size 20 adds records 21 to 40.
                 search.PageNumber++;

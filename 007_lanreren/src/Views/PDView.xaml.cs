@@ -129,7 +129,7 @@ namespace lanreren.Views
             CK_ID = CKID;
             CanLoadMore = false;
             IsShowListView = true;
-            LoadStatus = LoadMoreStatus.Idle;
+            LoadStatus = LoadMoreStatus.StatusDefault;
             PDBill = new KC_PDBill_Pos();
             //右上角toolbar选项
             toolbarList = new List<mx_PopupMenu.ToolbarItemModel>()
@@ -600,7 +600,7 @@ namespace lanreren.Views
                 // Without a bill, a new empty count bill is requested from the server. On failure,
                 // PDBill is left unchanged and only an alert is shown.
                 var result = await oper.GetNewPDBill(param);
-                if (result.errcode != PosService.Pos_App_ErrorCode.NoError)
+                if (result.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     throw new Exception(result.errormsg);
                 }
@@ -663,7 +663,7 @@ namespace lanreren.Views
                 param.BillDate = PDBill.BillDate;
                 param.UserID = Global.AccountInfo.UserID;
                 var result = await oper.GetKCImport_PDBill(param);
-                if (result.errcode != PosService.Pos_App_ErrorCode.NoError)
+                if (result.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     throw new Exception(result.errormsg);
                 }
@@ -821,7 +821,7 @@ namespace lanreren.Views
                 // The server checks the bill first. A reply of "ok" finishes immediately, and any
                 // other reply opens the commit page, where the user confirms or submits.
                 var resultdd = await new ServerOper().VerifyPDBill(parm);
-                if (resultdd.errcode != PosService.Pos_App_ErrorCode.NoError)
+                if (resultdd.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     await UserDialogs.Instance.AlertAsync(resultdd.errormsg);
@@ -923,7 +923,7 @@ namespace lanreren.Views
                 parms.ObjectCode = "0406";
                 renvilix.modstd.SetBaseParam(parms);
                 var result = await new ServerOper().SaveKC_PDBill(parms);
-                if (result.errcode != PosService.Pos_App_ErrorCode.NoError)
+                if (result.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     UserDialogs.Instance.Alert(result.errormsg);
@@ -1074,7 +1074,7 @@ namespace lanreren.Views
                     await UserDialogs.Instance.AlertAsync(result.errormsg, InvCode, "确定");
                     return;
                 }
-                if (result.errcode != PosService.Pos_App_ErrorCode.NoError)
+                if (result.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     throw new Exception(result.errormsg);
                 }

@@ -8,7 +8,7 @@ using welmerio;
 using Newtonsoft.Json;
 using ReactiveUI.Fody.Helpers;
 using Xamarin.Forms;
-using static welmerio.PosService;
+using welmerio.PosService;
 
 namespace lanreren.Views
 {
@@ -82,7 +82,7 @@ namespace lanreren.Views
                 }
                 _param.VMID = PosBill.VMID.Value;
                 var retValue_getvm = await oper.GetVMember_PayMent(_param);
-                if (retValue_getvm.errcode != Pos_App_ErrorCode.suc)
+                if (retValue_getvm.errcode != Pos_App_ErrorCode.OK)
                 {
                     throw new Exception(retValue_getvm.errormsg);
                 }
@@ -143,7 +143,7 @@ namespace lanreren.Views
                 _param.PWD = this.HYpwd;
                 // Any non-success reply is reported as a wrong password.
                 var retValue_getvm = await oper.GetVMemberPWD(_param);
-                if (retValue_getvm.errcode != Pos_App_ErrorCode.suc)
+                if (retValue_getvm.errcode != Pos_App_ErrorCode.OK)
                 {
                     await Acr.UserDialogs.UserDialogs.Instance.AlertAsync("密码错误！", "操作提示", "确定");
                     this.HYpwd_focu = true;

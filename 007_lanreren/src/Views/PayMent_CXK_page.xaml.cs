@@ -4,14 +4,11 @@ using Xamarin.Forms.Xaml;
 
 using Acr.UserDialogs;
 using Xamarin.Essentials;
-using renvilix.Models;
 
-using renvilix.AppBase;
 using selvoro;
 using selvelin;
 
 using norsatro.Models;
-using welmerio.Services;
 
 namespace lanreren.Views
 {

@@ -6,8 +6,6 @@ using norsatro.Models;
 using welmerio;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Prism.Navigation;
-using Rg.Plugins.Popup.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

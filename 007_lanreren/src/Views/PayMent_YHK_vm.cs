@@ -1,5 +1,4 @@
 using selvoro;
-using Prism.Navigation;
 using System;
 using Xamarin.Forms;
 using System.Linq;

@@ -5,7 +5,6 @@ using norsatro.Models;
 using welmerio;
 using welmerio.PosService;
 using Newtonsoft.Json;
-using Prism.Navigation;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using System;
@@ -120,7 +119,7 @@ namespace lanreren.Views
                 // async void: the constructor continues without waiting, so KYMoney changes after
                 // the screen is already shown.
                 var info = await this.oper.GetVMember(param);
-                if (info.errcode != Pos_App_ErrorCode.suc)
+                if (info.errcode != Pos_App_ErrorCode.OK)
                 {
                     throw new Exception(info.errormsg);
                 }
@@ -160,7 +159,7 @@ namespace lanreren.Views
                 // The member is fetched again only so a server error stops the save; the result
                 // itself is not used further.
                 var info = await this.oper.GetVMember(param);
-                if (info.errcode != Pos_App_ErrorCode.suc)
+                if (info.errcode != Pos_App_ErrorCode.OK)
                 {
                     throw new Exception(info.errormsg);
                 }

@@ -187,7 +187,7 @@ namespace lanreren.Views
                 }
 
                 //立马查询支付结果，一开始支付平台会响应"USERPAYING"，要等下一个间隔才可以查询到具体支付结果。
-                string queryResult = wcfOper.NetPay_OrderQuery(model);
+                var queryResult = wcfOper.NetPay_OrderQuery(model);
             }
             catch (Exception ex)
             {
@@ -246,7 +246,7 @@ namespace lanreren.Views
                 }
 
                 //立马查询支付结果，一开始支付平台会响应"USERPAYING"，要等下一个间隔才可以查询到具体支付结果。
-                string queryResult = wcfOper.NetPay_OrderQuery(model);
+                var queryResult = wcfOper.NetPay_OrderQuery(model);
             }
             catch (Exception ex)
             {

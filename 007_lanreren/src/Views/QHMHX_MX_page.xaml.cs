@@ -1,15 +1,7 @@
-using jalravel.Services;
 using selvoro;
-using lanreren.Common;
-using lanreren.Pages.PageBase;
-using lanreren.Services;
-using lanreren.Util;
-using lanreren.ViewModels;
-using norsatro.Request;
 using OxyPlot;
 using OxyPlot.Axes;
 using OxyPlot.Series;
-using Prism.Navigation;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -113,7 +113,7 @@ namespace lanreren.Views
                 var reinfo = await oper.GetJX_XSOrderBillByCode(thepara);
                 // Every exit path hides the loading dialog before showing an alert, so the mask
                 // never stays up behind the message.
-                if (reinfo.errcode != PosService.Pos_App_ErrorCode.无错误)
+                if (reinfo.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     await UserDialogs.Instance.AlertAsync(reinfo.errormsg, "查找订单信息失败");
@@ -226,7 +226,7 @@ namespace lanreren.Views
                 renvilix.modstd.SetBaseParam(thepara);
                 var oper = new ServerOper();
                 var re = await oper.GetStore(thepara);
-                if (re.errcode != PosService.Pos_App_ErrorCode.无错误)
+                if (re.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     UserDialogs.Instance.Alert(re.errormsg);

@@ -1,4 +1,3 @@
-using lanreren.ViewModels.stock;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

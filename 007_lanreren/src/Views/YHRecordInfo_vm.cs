@@ -87,7 +87,7 @@ namespace lanreren.Views
                 modstd.SetBaseParam(pa);
                 pa.BillID = BillID;
                 PosService.Pos_App_ReInfo re = await bs.GetKC_YHBillByID(pa);
-                if (re.errcode != PosService.Pos_App_ErrorCode.Success)
+                if (re.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
 
@@ -157,7 +157,7 @@ namespace lanreren.Views
                     pa.optype = 1;
                     PosService.Pos_App_ReInfo re = await bs.CheckKC_YHBill(pa);
 
-                    if (re.errcode != PosService.Pos_App_ErrorCode.Success)
+                    if (re.errcode != PosService.Pos_App_ErrorCode.OK)
                     {
                         UserDialogs.Instance.HideLoading();
 

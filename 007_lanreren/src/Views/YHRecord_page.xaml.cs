@@ -1,6 +1,5 @@
 using selvoro;
 using selvoro.Controls;
-using lanreren.comm;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

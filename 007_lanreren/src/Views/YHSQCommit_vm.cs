@@ -87,7 +87,7 @@ namespace lanreren.Views
 
             var re = await oper.GetGHKC_Store_Re(pa);
 
-            if (re.errcode != PosService.Pos_App_ErrorCode.Success)
+            if (re.errcode != PosService.Pos_App_ErrorCode.OK)
             {
                 UserDialogs.Instance.HideLoading();
                 UserDialogs.Instance.Alert(re.errormsg);
@@ -178,7 +178,7 @@ namespace lanreren.Views
                 var re = await so.SaveKC_YHBill(pf);
 
                 UserDialogs.Instance.HideLoading();
-                if (re.errcode != PosService.Pos_App_ErrorCode.Success)
+                if (re.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     await UserDialogs.Instance.AlertAsync(re.errormsg);
                     isCommit = false;

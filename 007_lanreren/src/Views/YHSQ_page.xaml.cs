@@ -1,10 +1,5 @@
 using norsatro;
 using Xamarin.Forms;
-using Prism.Autofac;
-using jalravel.ViewModel;
-using norsatro.ModelView;
-using Prism.Navigation;
-using Rg.Plugins.Popup.Extensions;
 
 namespace lanreren.Views
 {

@@ -9,19 +9,14 @@ using ReactiveUI.Fody.Helpers;
 using Xamarin.Forms;
 using selvoro;
 using selvoro.Controls;
-using selvoro.DataGridView;
 using quadatia;
 using lanreren.Interfaces;
-using lanreren.Views.Test;
 using norsatro;
 using norsatro.Models;
-using Prism.Events;
-using selvoro.Extensions;
 using welmerio;
 using lanreren.fonts;
 using Rg.Plugins.Popup.Services;
 using renvilix;
-using selvoro.Controls.InvRef;
 using Acr.UserDialogs;
 
 namespace lanreren.Views
@@ -52,7 +47,7 @@ namespace lanreren.Views
             YHCK_Name = YHCKName;
             CanLoadMore = false;
             IsShowListView = true;
-            LoadStatus = LoadMoreStatus.Init;
+            LoadStatus = LoadMoreStatus.StatusDefault;
             YHBill = new KC_YHBill_Pos();
             if (edit != null)
             {
@@ -498,12 +493,12 @@ namespace lanreren.Views
                 PosService.Pos_App_ReInfo reInfo = await oper.GetNewYHBill(Param);
                 // A development-unit change returns without touching the current bill. OnAppearing
                 // then logs off.
-                if (reInfo.errcode == PosService.Pos_App_ErrorCode.开发单位变更)
+                if (reInfo.errcode == PosService.Pos_App_ErrorCode.Devices_Change)
                 {
                     isDevChange = true;
                     return;
                 }
-                if (reInfo.errcode != PosService.Pos_App_ErrorCode.success)
+                if (reInfo.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     throw new Exception(reInfo.errormsg);
                 }
@@ -696,12 +691,12 @@ namespace lanreren.Views
                 modstd.SetBaseParam(Param);
                 Param.InvCode = InvCode;
                 PosService.Pos_App_ReInfo reInfo = await oper.GetInv_New(Param);
-                if (reInfo.errcode == PosService.Pos_App_ErrorCode.存货未找到)
+                if (reInfo.errcode == PosService.Pos_App_ErrorCode.Inv_NoFind)
                 {
                     await UserDialogs.Instance.AlertAsync(reInfo.errormsg, InvCode, "确定");
                     return;
                 }
-                if (reInfo.errcode != PosService.Pos_App_ErrorCode.success)
+                if (reInfo.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     throw new Exception(reInfo.errormsg);
                 }

@@ -1,8 +1,4 @@
-using jalravel.Model.Retail;
-using jalravel.Model.SaleBillModel;
-using jalravel.Service;
 using selvoro;
-using Prism.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

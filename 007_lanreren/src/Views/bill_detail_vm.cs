@@ -4,7 +4,6 @@ using selvoro;
 using norsatro;
 using norsatro.Models;
 using welmerio;
-using welmerio.RefreshToken;
 using Newtonsoft.Json;
 using ReactiveUI.Fody.Helpers;
 using System;
@@ -87,7 +86,7 @@ namespace lanreren.Views
                     modstd.SetBaseParam(p_getinfo);
                     p_getinfo.BillID = bindCont.BillID;
                     PosService.Pos_App_ReInfo re_getinfo = await new ServerOper().GetJX_XSBillByID(p_getinfo);
-                    if (re_getinfo.errcode != PosService.Pos_App_ErrorCode.没有错误)
+                    if (re_getinfo.errcode != PosService.Pos_App_ErrorCode.OK)
                     {
                         Acr.UserDialogs.UserDialogs.Instance.HideLoading();
                         Acr.UserDialogs.UserDialogs.Instance.Alert(re_getinfo.errormsg, "退货");
@@ -128,7 +127,7 @@ namespace lanreren.Views
                 modstd.SetBaseParam(p_getinfo);
                 p_getinfo.BillID = bindCont.BillID;
                 PosService.Pos_App_ReInfo re_getinfo = await new ServerOper().GetPrintJX_XSBillByID(p_getinfo);
-                if (re_getinfo.errcode != PosService.Pos_App_ErrorCode.没有错误)
+                if (re_getinfo.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     Acr.UserDialogs.UserDialogs.Instance.HideLoading();
                     Acr.UserDialogs.UserDialogs.Instance.Alert(re_getinfo.errormsg);
@@ -281,35 +280,35 @@ namespace lanreren.Views
 
                 //字号
 
-                var BTData_fontSize = BTData_FontSize._normal;
+                var BTData_fontSize = BTData_FontSize.Lager;
                 //小号字体
                 if (ssmr == "2")
                 {
-                    BTData_fontSize = BTData_FontSize._small;
+                    BTData_fontSize = BTData_FontSize.Nomal;
                 }
                 //倍高倍宽
                 else if (ssmr == "3")
                 {
-                    BTData_fontSize = BTData_FontSize._big;
+                    BTData_fontSize = BTData_FontSize.XXLager;
                 }
 
                 //左中右 direction
-                var TextRow_Align = BTData_TextAlign._left;
+                var TextRow_Align = BTData_TextAlign.Left;
                 if (direction == "1")
                 {
-                    TextRow_Align = BTData_TextAlign._center;
+                    TextRow_Align = BTData_TextAlign.Center;
                 }
                 else if (direction == "2")
                 {
-                    TextRow_Align = BTData_TextAlign._right;
+                    TextRow_Align = BTData_TextAlign.Right;
                 }
 
                 //行间距
-                var rowHeightSpace = BTData_RowMargin.常规;
+                var rowHeightSpace = BTData_RowMargin.Nomal;
 
                 BTData btrow = new BTData
                 {
-                    btType = BTData_BTType.文本行,
+                    btType = BTData_BTType.text,
                     text = wc,
                     fontSize = BTData_fontSize,
                     textAlign = TextRow_Align,
@@ -335,15 +334,15 @@ namespace lanreren.Views
 
                     btrow.ImageSource = ImageUrl;
 
-                    btrow.btType = BTData_BTType.图转位图;
-                    btrow.imgAlign = BTData_ImageAlign.居左;
+                    btrow.btType = BTData_BTType.image;
+                    btrow.imgAlign = BTData_ImageAlign.Left;
                     if (direction == "1")
                     {
-                        btrow.imgAlign = BTData_ImageAlign.居中;
+                        btrow.imgAlign = BTData_ImageAlign.Center;
                     }
                     else if (direction == "2")
                     {
-                        btrow.imgAlign = BTData_ImageAlign.居右;
+                        btrow.imgAlign = BTData_ImageAlign.Right;
                     }
                     // Bitmap rows always use a line height of 70, whatever the height field says.
                     btrow.LineHeight = 70;

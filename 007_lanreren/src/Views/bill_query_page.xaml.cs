@@ -5,14 +5,11 @@ using ReactiveUI;
 using selvoro;
 using DynamicData;
 
-using Prism.Autofac.Forms;
 
 using ReactiveUI.Fody.Helpers;
 using System.Reactive;
 using System.Reactive.Linq;
 
-using Autofac;
-using Prism;
 using DynamicData.Binding;
 using System.Collections.Concurrent;
 using System.Reactive.Disposables;
@@ -20,18 +17,14 @@ using System.Reactive.Subjects;
 
 
 
-using Prism.Events;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Reactive.Concurrency;
 using renvilix;
-using renvilix.model;
 
 using Plugin.Permissions;
 using Acr.UserDialogs;
-using jalravel.Services;
 using Newtonsoft.Json;
-using selvoro.Resx;
 
 
 namespace lanreren.Views

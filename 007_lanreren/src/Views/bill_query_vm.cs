@@ -107,7 +107,7 @@ namespace lanreren.Views
                 // Registers are loaded synchronously in the constructor while a loading mask is
                 // shown. If this throws, the mask may stay open because the catch does not hide
                 // it.
-                PosService.decryptResult re_getposopers = serveroper.GetJX_PosOper(p_getposopers);
+                PosService.Pos_App_ReInfo re_getposopers = serveroper.GetJX_PosOper(p_getposopers);
                 List<JX_PosOper_Re> posopers = JsonConvert.DeserializeObject<List<JX_PosOper_Re>>(re_getposopers.info);
 
                 PosOperSource = new List<JX_PosOper_Re>(posopers);

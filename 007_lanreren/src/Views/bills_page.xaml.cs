@@ -1,7 +1,5 @@
 using selvoro;
 using lanreren.fonts;
-using lanreren.ViewModels;
-using Prism.Navigation;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

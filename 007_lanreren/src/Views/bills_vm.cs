@@ -6,7 +6,6 @@ using norsatro.Models;
 using welmerio.PosService;
 using welmerio;
 using renvilix;
-using Prism.Services;
 using Acr.UserDialogs;
 using Xamarin.Forms;
 using System.Collections.Generic;
@@ -52,7 +51,7 @@ namespace lanreren.Views
                 });
                 this.BtnFilter_IsEnabled = true;
                 this.CanLoadMore = true;
-                this.LoadStatus = LoadMoreStatus.Waiting;
+                this.LoadStatus = LoadMoreStatus.StatusDefault;
 
                 JX_XSBills = new ObservableCollection<JX_XSBill_Pos>();
                 LV_Bills = lv;
@@ -201,7 +200,7 @@ namespace lanreren.Views
                 // them.
                 renvilix.modstd.SetBaseParam(this.QueryParams);
                 var info = await wcfOper.GetJX_XSBill(this.QueryParams);
-                if (info.errcode != Pos_App_ErrorCode.Success)
+                if (info.errcode != Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.Alert("获取历史单据失败,返回信息：" + info.errormsg, "提示", "确定");
                     // On a server error the current rows, CanLoadMore and LoadStatus are left as
@@ -228,10 +227,10 @@ namespace lanreren.Views
                     //jumping to top item
                     LV_Bills.ScrollTo(JX_XSBills[0], ScrollToPosition.Start, false);
                 }
-                // A successful non-empty refresh re-enables load-more, which a previous HaveNoMore
+                // A successful non-empty refresh re-enables load-more, which a previous StatusNoData
                 // may have switched off. The empty-result branch returns before reaching this.
                 this.CanLoadMore = true;
-                this.LoadStatus = LoadMoreStatus.Waiting;
+                this.LoadStatus = LoadMoreStatus.StatusDefault;
             }
             catch (Exception ex)
             {
@@ -256,7 +255,7 @@ namespace lanreren.Views
                 if(JX_XSBills.Count < QueryParams.PageSize)
                 {   //count<20 不刷新
                     this.CanLoadMore = false;
-                    this.LoadStatus = LoadMoreStatus.HaveNoMore;
+                    this.LoadStatus = LoadMoreStatus.StatusNoData;
                     return;
                 }
                 else
@@ -267,7 +266,7 @@ namespace lanreren.Views
                     UserDialogs.Instance.ShowLoading("正在加载", MaskType.Clear);
                     renvilix.modstd.SetBaseParam(this.QueryParams);
                     var info = await wcfOper.GetJX_XSBill(this.QueryParams);
-                    if (info.errcode != Pos_App_ErrorCode.Success)
+                    if (info.errcode != Pos_App_ErrorCode.OK)
                     {
                         UserDialogs.Instance.Alert("获取历史单据失败,返回信息：" + info.errormsg, "提示", "确定");
                         return;
@@ -276,7 +275,7 @@ namespace lanreren.Views
                     // The page size is hard-coded as 20 here, while the first check compares
                     // against QueryParams.PageSize. These agree only while InitQueryParams sets
                     // PageSize to 20. A short page (fewer than 20 rows) ends paging and shows
-                    // HaveNoMore.
+                    // StatusNoData.
                     if (list.Count < 20)
                     {
                         foreach (var item in list)
@@ -284,7 +283,7 @@ namespace lanreren.Views
                             JX_XSBills.Add(item);
                         }
                         this.CanLoadMore = false;
-                        this.LoadStatus = LoadMoreStatus.HaveNoMore;
+                        this.LoadStatus = LoadMoreStatus.StatusNoData;
                         return;
                     }
                     else

@@ -4,7 +4,6 @@ using norsatro.Models;
 using welmerio;
 using welmerio.PosService;
 using Newtonsoft.Json;
-using Prism.Navigation;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -18,12 +17,9 @@ using Xamarin.Forms;
 using renvilix;
 using selvoro;
 using ZXing.Mobile;
-using selvoro.Interfaces;
 using System.Threading.Tasks;
-using lanreren.Models;
 using System.Xml.Serialization;
 using lanreren.fonts;
-using Rg.Plugins.Popup.Extensions;
 using selvoro.Controls;
 using ZXing;
 using Result = ZXing.Result;
@@ -246,7 +242,7 @@ namespace lanreren.Views
 
                 var Bill_Result = await oper.GetPayModels(info);
                 // On failure the loading dialog is left up, and no buttons are built.
-                if (Bill_Result.errcode != Pos_App_ErrorCode.Success)
+                if (Bill_Result.errcode != Pos_App_ErrorCode.OK)
                 {//获取POS支付方式失败
                     await UserDialogs.Instance.AlertAsync(Bill_Result.errormsg, "");
                     return;
@@ -1380,7 +1376,7 @@ namespace lanreren.Views
                 PPP.infos.Add(JsonConvert.SerializeObject(billPays));
                 PPP.IsPrintWhenEndBill = ParamItemOper.Print_isPrint_WhenEndBill;
                 var SaveBillResult = await oper.SavePosBill(PPP);
-                if (SaveBillResult.errcode == Pos_App_ErrorCode.Success)
+                if (SaveBillResult.errcode == Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     await UserDialogs.Instance.AlertAsync("单据提交成功！", "单据保存", "确定");
@@ -1394,7 +1390,7 @@ namespace lanreren.Views
                             {
                                 foreach (string pStr in SaveBillResult.infos)
                                 {
-                                    var print_res= await Commons.Print_BT(pStr);
+                                    await Commons.Print_BT(pStr);
                                 }
                             }
                             else

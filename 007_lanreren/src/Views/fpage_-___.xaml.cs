@@ -110,7 +110,7 @@ namespace lanreren.Views
 
                 // A reply that is not erOK means the call itself went through but the push was
                 // refused; its errormsg is shown as the reason.
-                if (reInfo.errcode == welmerio.PosService.Pos_App_ErrorCode.erOK)
+                if (reInfo.errcode == welmerio.PosService.Pos_App_ErrorCode.OK)
                 {
                     await DisplayAlert("提示", "通知发送成功", "确定");
                     return;
@@ -132,12 +132,12 @@ namespace lanreren.Views
             // Rows print in list order, so the title comes first and the blank row last adds space
             // at the end of the slip.
             modstd.PrintData(new List<selvelin.BTData>() {
-                new selvelin.BTData() {btType = selvelin.BTData_BTType.text,text="销售单", textAlign = selvelin.BTData_TextAlign.center, fontSize = selvelin.BTData_FontSize.big, rowMargin = selvelin.BTData_RowMargin.big },
-                new selvelin.BTData() {btType = selvelin.BTData_BTType.text,text="我是第一行", textAlign = selvelin.BTData_TextAlign.left, fontSize = selvelin.BTData_FontSize.middle, rowMargin = selvelin.BTData_RowMargin.middle },
-                new selvelin.BTData() {btType = selvelin.BTData_BTType.text,text="我是第二行", textAlign = selvelin.BTData_TextAlign.left, fontSize = selvelin.BTData_FontSize.normal, rowMargin = selvelin.BTData_RowMargin.middle },
-                new selvelin.BTData() {btType = selvelin.BTData_BTType.image,imgAlign = selvelin.BTData_ImageAlign.center,ImageSource=" https://timgsa.baidu.com/timg?image&quality=80&size=b9999_10000&sec=1582710567670&di=4055619cf9a7f896cf42865de4243d39&imgtype=0&src=http%3A%2F%2Fa3.att.hudong.com%2F45%2F58%2F01300000466621125414582564580.jpg",imgHeight=113,imgWidth=168 },
-                new selvelin.BTData() {btType = selvelin.BTData_BTType.text,text="我是第三行", textAlign = selvelin.BTData_TextAlign.left, fontSize = selvelin.BTData_FontSize.normal, rowMargin = selvelin.BTData_RowMargin.middle },
-                new selvelin.BTData() {btType = selvelin.BTData_BTType.text,text="     ", textAlign = selvelin.BTData_TextAlign.center, fontSize = selvelin.BTData_FontSize.normal, rowMargin = selvelin.BTData_RowMargin.big }
+                new selvelin.BTData() {btType = selvelin.BTData_BTType.text,text="销售单", textAlign = selvelin.BTData_TextAlign.Center, fontSize = selvelin.BTData_FontSize.XXLager, rowMargin = selvelin.BTData_RowMargin.Lager },
+                new selvelin.BTData() {btType = selvelin.BTData_BTType.text,text="我是第一行", textAlign = selvelin.BTData_TextAlign.Left, fontSize = selvelin.BTData_FontSize.Lager, rowMargin = selvelin.BTData_RowMargin.Nomal },
+                new selvelin.BTData() {btType = selvelin.BTData_BTType.text,text="我是第二行", textAlign = selvelin.BTData_TextAlign.Left, fontSize = selvelin.BTData_FontSize.Nomal, rowMargin = selvelin.BTData_RowMargin.Nomal },
+                new selvelin.BTData() {btType = selvelin.BTData_BTType.image,imgAlign = selvelin.BTData_ImageAlign.Center,ImageSource=" https://timgsa.baidu.com/timg?image&quality=80&size=b9999_10000&sec=1582710567670&di=4055619cf9a7f896cf42865de4243d39&imgtype=0&src=http%3A%2F%2Fa3.att.hudong.com%2F45%2F58%2F01300000466621125414582564580.jpg",imgHeight=113,imgWidth=168 },
+                new selvelin.BTData() {btType = selvelin.BTData_BTType.text,text="我是第三行", textAlign = selvelin.BTData_TextAlign.Left, fontSize = selvelin.BTData_FontSize.Nomal, rowMargin = selvelin.BTData_RowMargin.Nomal },
+                new selvelin.BTData() {btType = selvelin.BTData_BTType.text,text="     ", textAlign = selvelin.BTData_TextAlign.Center, fontSize = selvelin.BTData_FontSize.Nomal, rowMargin = selvelin.BTData_RowMargin.Lager }
             });
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Autofac;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using System.Linq;
@@ -13,7 +12,6 @@ using welmerio.PosService;
 using norsatro.Models;
 using Newtonsoft.Json;
 using renvilix;
-using renvilix.CTRL;
 using OxyPlot;
 using OxyPlot.Series;
 using welmerio;
@@ -377,14 +375,14 @@ namespace lanreren.Views
         // 定义卡片数据查询参数对象
         Char_GetJX_XSBill_Param param_ListCar = new Char_GetJX_XSBill_Param()
         {
-            DateType = CharDate.今日,
+            DateType = CharDate.Day,
             TypeVal = 0,
         };
 
         // 定义收入排名查询参数对象
         Char_GetJX_XSBill_Param param_InvTMoneyBar = new Char_GetJX_XSBill_Param()
         {
-            DateType = CharDate.今日,
+            DateType = CharDate.Day,
             TypeVal = 0,
             TakeCount = 5,
         };
@@ -392,7 +390,7 @@ namespace lanreren.Views
         // 定义商品销量排名查询参数对象
         Char_GetJX_XSBill_Param param_InvCountBar = new Char_GetJX_XSBill_Param()
         {
-            DateType = CharDate.今日,
+            DateType = CharDate.Day,
             TypeVal = 0,
             TakeCount = 5,
         };
@@ -504,16 +502,16 @@ namespace lanreren.Views
                     Store_Title = Global.AccountInfo.SName;
 
                     // 首次载入卡数据
-                    await GetListCarData(CharDate.今日);
+                    await GetListCarData(CharDate.Day);
                     // Loading resets the colours to the first card, matching the today query it
                     // just ran.
                     CardBgColor = CardColors[0];
                     CardIconColor = CardIconColors[0];
-                    await GetInvTMoney_BarData(CharDate.今日);
+                    await GetInvTMoney_BarData(CharDate.Day);
                     InvTMoney_Bar_Height = 300;
                     CreateInvTMoney_Bar();
 
-                    await GetInvCount_BarData(CharDate.今日);
+                    await GetInvCount_BarData(CharDate.Day);
                     InvCount_Bar_Height = 300;
                     CreateInvCount_Bar();
 
@@ -560,7 +558,7 @@ namespace lanreren.Views
             // This error code only sets isDevChange and returns quietly, with no alert. The
             // command wrapper then calls LogOff once the command finishes, so this is a forced
             // logout rather than a shown error.
-            if (res.errcode == Pos_App_ErrorCode.数据提交异常)
+            if (res.errcode == Pos_App_ErrorCode.Devices_Change)
             {
                 isDevChange = true;
                 CardIsVisible = false;
@@ -568,7 +566,7 @@ namespace lanreren.Views
                 return;
             }
 
-            if (res.errcode != Pos_App_ErrorCode.提交成功)
+            if (res.errcode != Pos_App_ErrorCode.OK)
             {
                 CardIsVisible = false;
                 CardIsRunning = false;
@@ -618,7 +616,7 @@ namespace lanreren.Views
             ServerOper serverOper = new ServerOper();
             var res = await serverOper.Char_GetInvTMoneyTJ(param_InvTMoneyBar);
 
-            if (res.errcode == Pos_App_ErrorCode.数据提交异常)
+            if (res.errcode == Pos_App_ErrorCode.Devices_Change)
             {
                 isDevChange = true;
                 InvTMoney_BarIsVisible = false;
@@ -626,7 +624,7 @@ namespace lanreren.Views
                 return;
             }
 
-            if (res.errcode != Pos_App_ErrorCode.提交成功)
+            if (res.errcode != Pos_App_ErrorCode.OK)
             {
                 InvTMoney_BarIsVisible = false;
                 InvTMoney_BarIsRunning = false;
@@ -661,7 +659,7 @@ namespace lanreren.Views
             ServerOper serverOper = new ServerOper();
             var res = await serverOper.Char_GetInvCountTJ(param_InvCountBar);
 
-            if (res.errcode == Pos_App_ErrorCode.数据提交异常)
+            if (res.errcode == Pos_App_ErrorCode.Devices_Change)
             {
                 isDevChange = true;
                 InvCount_BarIsVisible = false;
@@ -669,7 +667,7 @@ namespace lanreren.Views
                 return;
             }
 
-            if (res.errcode != Pos_App_ErrorCode.提交成功)
+            if (res.errcode != Pos_App_ErrorCode.OK)
             {
                 InvCount_BarIsVisible = false;
                 InvCount_BarIsRunning = false;
@@ -703,7 +701,7 @@ namespace lanreren.Views
             ServerOper serverOper = new ServerOper();
             var res = await serverOper.Char_GetInvDayTMoneyTJ(param_InvDayTMoneyLine);
 
-            if (res.errcode == Pos_App_ErrorCode.数据提交异常)
+            if (res.errcode == Pos_App_ErrorCode.Devices_Change)
             {
                 isDevChange = true;
                 InvDayTMoney_LineIsVisible = false;
@@ -711,7 +709,7 @@ namespace lanreren.Views
                 return;
             }
 
-            if (res.errcode != Pos_App_ErrorCode.提交成功)
+            if (res.errcode != Pos_App_ErrorCode.OK)
             {
                 InvDayTMoney_LineIsVisible = false;
                 InvDayTMoney_LineIsRunning = false;
@@ -753,25 +751,25 @@ namespace lanreren.Views
                 {
                     case 1:
                         // "本日销售额"
-                        await GetListCarData(CharDate.今日);
+                        await GetListCarData(CharDate.Day);
                         CardBgColor = CardColors[0];
                         CardIconColor = CardIconColors[0];
                         break;
                     case 2:
                         // "本周销售额"
-                        await GetListCarData(CharDate.本周);
+                        await GetListCarData(CharDate.Week);
                         CardBgColor = CardColors[1];
                         CardIconColor = CardIconColors[1];
                         break;
                     case 3:
                         // "本月销售额"
-                        await GetListCarData(CharDate.本月);
+                        await GetListCarData(CharDate.Month);
                         CardBgColor = CardColors[2];
                         CardIconColor = CardIconColors[2];
                         break;
                     case 4:
                         // "本年销售额"
-                        await GetListCarData(CharDate.本年);
+                        await GetListCarData(CharDate.Year);
                         CardBgColor = CardColors[3];
                         CardIconColor = CardIconColors[3];
                         break;
@@ -883,25 +881,25 @@ namespace lanreren.Views
                 {
                     // The date range chosen here is stored by GetInvTMoney_BarData into
                     // param_InvTMoneyBar.DateType, which GetCharTitle reads for the title.
-                    await GetInvTMoney_BarData(CharDate.今日);
+                    await GetInvTMoney_BarData(CharDate.Day);
                     CreateInvTMoney_Bar();
                 }, null);
 
                 actionSheetConfig.Add("本周", async () =>
                 {
-                    await GetInvTMoney_BarData(CharDate.本周);
+                    await GetInvTMoney_BarData(CharDate.Week);
                     CreateInvTMoney_Bar();
                 }, null);
 
                 actionSheetConfig.Add("本月", async () =>
                 {
-                    await GetInvTMoney_BarData(CharDate.本月);
+                    await GetInvTMoney_BarData(CharDate.Month);
                     CreateInvTMoney_Bar();
                 }, null);
 
                 actionSheetConfig.Add("本年", async () =>
                 {
-                    await GetInvTMoney_BarData(CharDate.本年);
+                    await GetInvTMoney_BarData(CharDate.Year);
                     CreateInvTMoney_Bar();
                 }, null);
 
@@ -1011,25 +1009,25 @@ namespace lanreren.Views
 
                 actionSheetConfig.Add("本日", async () =>
                 {
-                    await GetInvCount_BarData(CharDate.今日);
+                    await GetInvCount_BarData(CharDate.Day);
                     CreateInvCount_Bar();
                 }, null);
 
                 actionSheetConfig.Add("本周", async () =>
                 {
-                    await GetInvCount_BarData(CharDate.本周);
+                    await GetInvCount_BarData(CharDate.Week);
                     CreateInvCount_Bar();
                 }, null);
 
                 actionSheetConfig.Add("本月", async () =>
                 {
-                    await GetInvCount_BarData(CharDate.本月);
+                    await GetInvCount_BarData(CharDate.Month);
                     CreateInvCount_Bar();
                 }, null);
 
                 actionSheetConfig.Add("本年", async () =>
                 {
-                    await GetInvCount_BarData(CharDate.本年);
+                    await GetInvCount_BarData(CharDate.Year);
                     CreateInvCount_Bar();
                 }, null);
 
@@ -1599,22 +1597,22 @@ namespace lanreren.Views
 
             if (charTag == 1)
             {
-                if (param_InvTMoneyBar.DateType == CharDate.本年)
+                if (param_InvTMoneyBar.DateType == CharDate.Year)
                 {
                     reStr = DateTime.Now.Year.ToString() + "年" + charType;
                 }
 
-                if (param_InvTMoneyBar.DateType == CharDate.本月)
+                if (param_InvTMoneyBar.DateType == CharDate.Month)
                 {
                     reStr = DateTime.Now.Year.ToString() + "年" + DateTime.Now.Month.ToString() + "月" + charType;
                 }
 
-                if (param_InvTMoneyBar.DateType == CharDate.本周)
+                if (param_InvTMoneyBar.DateType == CharDate.Week)
                 {
                     reStr = "本周" + charType;
                 }
 
-                if (param_InvTMoneyBar.DateType == CharDate.今日)
+                if (param_InvTMoneyBar.DateType == CharDate.Day)
                 {
                     reStr = "今日" + charType;
                 }
@@ -1622,22 +1620,22 @@ namespace lanreren.Views
 
             if (charTag == 2)
             {
-                if (param_InvCountBar.DateType == CharDate.本年)
+                if (param_InvCountBar.DateType == CharDate.Year)
                 {
                     reStr = DateTime.Now.Year.ToString() + "年" + charType;
                 }
 
-                if (param_InvCountBar.DateType == CharDate.本月)
+                if (param_InvCountBar.DateType == CharDate.Month)
                 {
                     reStr = DateTime.Now.Year.ToString() + "年" + DateTime.Now.Month.ToString() + "月" + charType;
                 }
 
-                if (param_InvCountBar.DateType == CharDate.本周)
+                if (param_InvCountBar.DateType == CharDate.Week)
                 {
                     reStr = "本周" + charType;
                 }
 
-                if (param_InvCountBar.DateType == CharDate.今日)
+                if (param_InvCountBar.DateType == CharDate.Day)
                 {
                     reStr = "今日" + charType;
                 }
@@ -1769,7 +1767,7 @@ namespace lanreren.Views
                 modstd.SetBaseParam(s_apiparam);
 
                 var restr = await new ServerOper().IsOtherUserConn(s_apiparam);
-                if (restr.errcode != Pos_App_ErrorCode.提交成功)
+                if (restr.errcode != Pos_App_ErrorCode.OK)
                 {
                     await UserDialogs.Instance.AlertAsync(restr.errormsg, "错误提示");
                     return;

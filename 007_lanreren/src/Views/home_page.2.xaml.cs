@@ -1,9 +1,6 @@
 using System;
-using Autofac;
 using selvoro;
 using lanreren.fonts;
-using lanreren.models;
-using welmerio.service;
 using OxyPlot;
 using OxyPlot.Axes;
 using OxyPlot.Series;
@@ -13,10 +10,13 @@ using Xamarin.Forms.Xaml;
 
 namespace lanreren.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class home_page : mx_ContentPage
     {
-        public home_page(ViewModels.home_page_model model)
+        private CarouselView carouse;
+        private IndicatorView indicatorView;
+        private ToolButton kucun, kaidan, yaohuo, pandian;
+
+        public home_page(home_vm model)
         {
             // The view tree is built here before BindingContext is set, so every binding path
             // resolves against the model once it is assigned.
@@ -55,7 +55,7 @@ namespace lanreren.Views
             carouse.SetBinding(CarouselView.CurrentItemChangedCommandProperty, "CardItemChangeCommand");
             carouse.SetBinding(CarouselView.CurrentItemChangedCommandParameterProperty, new Binding("CurrentItem", source: RelativeBindingSource.Self));
             carouse.IndicatorView = indicatorView;
-            carouse.ItemTemplate = new DataTemplate(new CardTemplate { root = this }.LoadDataTemplate);
+            carouse.ItemTemplate = CreateItemTemplate();
 
             // Header with the store title and the store switch button
             var header = new Grid
@@ -373,27 +373,6 @@ namespace lanreren.Views
             layoutRoot.Children.Add(bodyScroll);
 
             Content = layoutRoot;
-        }
-
-        private void kucun_Clicked(object sender, EventArgs e)
-        {
-            // The navigation task is not awaited, so failures are not observed here.
-            Prism.PrismApplicationBase.Current.NavigationService.NavigateAsync("Inventory_view");
-        }
-
-        private void kaidan_Clicked(object sender, EventArgs e)
-        {
-            Prism.PrismApplicationBase.Current.NavigationService.NavigateAsync("openABill_view");
-        }
-
-        private void yaohuo_Clicked(object sender, EventArgs e)
-        {
-            Prism.PrismApplicationBase.Current.NavigationService.NavigateAsync("receiveFromAnotherStore_view");
-        }
-
-        private void pandian_Clicked(object sender, EventArgs e)
-        {
-            Prism.PrismApplicationBase.Current.NavigationService.NavigateAsync("inventory_check_view");
         }
     }
 }

@@ -24,25 +24,25 @@ namespace lanreren.Views
         {
             // The cast yields null if the root page's BindingContext is not a stockControl_vm, and
             // the next line would then throw.
-            var vm = My_MPage.np_stock_page.RootPage.BindingContext as lanreren.stockControl_vm;
+            var vm = My_MPage.np_stock_page.RootPage.BindingContext as stockControl_vm;
             vm.InitForm(true, false, false);
         }
 
         private void kaidan_Clicked(object sender, EventArgs e)
         {
-            // Only switches tabs; the sales page is not re-initialised here.
+            // Only switches tabs; MainPage sets the sales page going when it appears.
             My_MPage.CurrentPage = My_MPage.np_pos_page;
         }
 
         private void yaohuo_Clicked(object sender, EventArgs e)
         {
-            var vm = My_MPage.np_stock_page.RootPage.BindingContext as lanreren.stockControl_vm;
+            var vm = My_MPage.np_stock_page.RootPage.BindingContext as stockControl_vm;
             vm.InitForm(false, true, false);
         }
 
         private void pandian_Clicked(object sender, EventArgs e)
         {
-            var vm = My_MPage.np_stock_page.RootPage.BindingContext as lanreren.stockControl_vm;
+            var vm = My_MPage.np_stock_page.RootPage.BindingContext as stockControl_vm;
             vm.InitForm(false, false, true);
         }
     }

@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Rg.Plugins.Popup.Extensions;
 using lanreren.fonts;
 using Xamarin.Essentials;
 using welmerio;

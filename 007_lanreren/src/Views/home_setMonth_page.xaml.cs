@@ -1,9 +1,6 @@
 using System;
 using Acr.UserDialogs;
-using Autofac;
-using renvilix.ViewModels;
 using welmerio;
-using Prism.Autofac;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,13 +1,7 @@
 using System;
 using Acr.UserDialogs;
-using jalravel.Common;
-using jalravel.CoreModels;
 using selvoro;
 using welmerio;
-using welmerio.source.ViewModels;
-using welmerio.source.Views;
-using welmerio.source.Views.Categories;
-using welmerio.source.Views.Membership;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using Xamarin.Essentials;

@@ -1,5 +1,3 @@
-using renvilix.Model;
-using Prism.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -5,17 +5,14 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using selvoro;
-using jalravel.acr;
 using norsatro.Models;
 using Newtonsoft.Json;
 using welmerio;
-using static welmerio.PosService;
+using welmerio.PosService;
 using renvilix;
-using renvilix.Resx;
 using System.Reactive;
 using System.Reactive.Linq;
 using ReactiveUI.Fody.Helpers;
-using Autofac;
 
 namespace lanreren.Views
 {
@@ -84,7 +81,7 @@ namespace lanreren.Views
                 Param_Base bcpst = new Param_Base();
                 modstd.SetBaseParam(bcpst);
                 Pos_App_ReInfo reInfo = await new ServerOper().GetKC_InvClass_Re(bcpst);
-                if (reInfo.errcode != Pos_App_ErrorCode.DONE)
+                if (reInfo.errcode != Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     await UserDialogs.Instance.AlertAsync(reInfo.errormsg, "查找分类信息失败");

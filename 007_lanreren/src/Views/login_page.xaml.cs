@@ -1,6 +1,5 @@
 using jalravel;
 using selvoro;
-using lanreren.Models;
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;

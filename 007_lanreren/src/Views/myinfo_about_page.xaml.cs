@@ -1,5 +1,3 @@
-using quadatia.Control;
-using Prism.Navigation;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

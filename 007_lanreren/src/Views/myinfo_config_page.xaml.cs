@@ -1,5 +1,3 @@
-using Prism.Autofac.Forms;
-using Prism.Navigation;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -18,7 +16,7 @@ namespace lanreren.Views
         {
             // Casts Parent to NavigationPage; this throws InvalidCastException unless the page is
             // hosted directly inside a NavigationPage.
-            await ((NavigationPage)Parent).PushAsync(new myinfo_about_page());
+            await ((NavigationPage)Parent).PushAsync(new myinfo_about_vm().CreatePage());
         }
     }
 }

@@ -1,8 +1,3 @@
-using Autofac;
-using renvilix.mxservice;
-using norsatro.req.mxcommon;
-using norsatro.rsp.mxcommon;
-using Prism.Navigation;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

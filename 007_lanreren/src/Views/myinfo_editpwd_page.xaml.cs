@@ -1,10 +1,4 @@
-using jalravel.model;
-using brinobex_app_ioc;
 using selvoro;
-using selvoro.model;
-using lanreren.utility;
-using welmerio.api;
-using welmerio.Model.myinfo;
 using Newtonsoft.Json;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -103,7 +103,7 @@ namespace lanreren.Views
                 var re_api = await serverOper.editpwd(user.UserCode, old_pwd, new_pwd);
 
                 //请求失败
-                if (re_api.errcode != PosService.Pos_App_ErrorCode.Succeed)
+                if (re_api.errcode != PosService.Pos_App_ErrorCode.OK)
                 {
                     setError(re_api.errormsg);
                     old_pwd_focu = true;

@@ -1,8 +1,5 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Prism.Services;
-using Prism.Navigation;
-using Autofac;
 using welmerio;
 using selvoro;
 using renvilix;

@@ -1,12 +1,9 @@
 using Acr.UserDialogs;
 using renvilix;
-using renvilix.Interfaces;
 using selvoro;
-using selvoro.DynamicDataTable;
 using norsatro;
 using norsatro.Models;
 using Newtonsoft.Json;
-using Prism.Autofac;
 using ReactiveUI.Fody.Helpers;
 using System;
 using System.Collections.Generic;

@@ -1,12 +1,10 @@
 using Acr.UserDialogs;
 using selvoro;
-using selvoro.DynamicDataTable;
 using norsatro;
 using norsatro.Models;
 using welmerio;
 using Plugin.Media;
 using Plugin.Media.Abstractions;
-using Prism.Autofac;
 using ReactiveUI.Fody.Helpers;
 using Xamarin.Essentials;
 using Xamarin.Forms;

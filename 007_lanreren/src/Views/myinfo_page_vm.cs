@@ -568,7 +568,7 @@ namespace lanreren.Views
             try
             {
                 string content = "";
-                System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(@"https://update.example/app/ymd/AppVersion.txt");
+                System.Net.HttpWebRequest request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(Environment.GetEnvironmentVariable("POS_UPDATE_URL") ?? @"https://update.example/app/ymd/AppVersion.txt");
                 // Gives up after 60 seconds, and the loading dialog stays up until then.
                 request.Timeout = 60 * 1000;
                 System.Net.WebResponse reWeb = request.GetResponse();

@@ -1,15 +1,10 @@
 using Acr.UserDialogs;
 using renvilix;
-using renvilix.Events;
-using renvilix.Interfaces;
 using selvoro;
-using selvoro.DynamicDataTable;
 using lanreren.Interfaces;
 using norsatro;
 using norsatro.Models;
 using Newtonsoft.Json;
-using Prism.Autofac;
-using Prism.Events;
 using ReactiveUI.Fody.Helpers;
 using System;
 using Xamarin.Essentials;

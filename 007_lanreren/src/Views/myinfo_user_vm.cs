@@ -320,7 +320,7 @@ namespace lanreren.Views
                 // closed. The catch hides it as well.
                 UserDialogs.Instance.HideLoading();
 
-                if (_ret.errcode != Pos_App_ErrorCode.noerror)
+                if (_ret.errcode != Pos_App_ErrorCode.OK)
                 {
                     await UserDialogs.Instance.AlertAsync(_ret.errormsg, "错误提示");
                     return;
@@ -350,7 +350,7 @@ namespace lanreren.Views
                 var _ret = await new ServerOper().ClearPhoto(_p);
                 UserDialogs.Instance.HideLoading();
 
-                if (_ret.errcode != Pos_App_ErrorCode.noerror)
+                if (_ret.errcode != Pos_App_ErrorCode.OK)
                 {
                     await UserDialogs.Instance.AlertAsync(_ret.errormsg, "错误提示");
                     return;

@@ -4,23 +4,20 @@ using Plugin.Media.Abstractions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using norsatro.Models;
-using lanreren.ViewModels.yp;
-using lanreren.ViewModels.xs;
 using selvoro;
 using ZXing.Net.Mobile.Forms;
 using lanreren.fonts;
 using norsatro;
 using Newtonsoft.Json;
-using lanreren.ViewModels.comm;
 using ZXing;
-using lanreren.Controllers.xs;
-using Prism.Navigation;
 
 namespace lanreren.Views
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class pos_page : mx_ContentPage
 	{
+		private Label lbl_nodata;
+		private LoadMoreListView lvbodys;
+
 		/// <summary>
 		/// Builds the page in code; converter resources are added before any binding so item
 		/// templates can find "imageToBase64" and "InvPicConverter".
@@ -175,6 +172,10 @@ namespace lanreren.Views
 			itemTemplateLoader.parentValues = new object[] { itemTemplate, lvbodys, bodyStack, bodyGrid, mainGrid, this };
 			lvbodys.ItemTemplate = itemTemplate;
 			bodyStack.Children.Add(lvbodys);
+			var pageNames = new Xamarin.Forms.Internals.NameScope();
+			Xamarin.Forms.Internals.NameScope.SetNameScope(this, pageNames);
+			((Xamarin.Forms.Internals.INameScope)pageNames).RegisterName("lbl_nodata", lbl_nodata);
+			((Xamarin.Forms.Internals.INameScope)pageNames).RegisterName("lvbodys", lvbodys);
 			bodyGrid.Children.Add(bodyStack);
 
 			var footerGrid = new Grid

@@ -7,6 +7,9 @@ using lanreren.fonts;
 namespace lanreren.Views {
     public partial class pos_page : global::selvoro.mx_ContentPage {
         private sealed partial class wb {
+            public pos_page root;
+            public object[] parentValues;
+
             /// <summary>
             /// Builds one list cell per bill line. Every binding without a source reads the line
             /// item, while command and picture-visibility bindings go through the element named

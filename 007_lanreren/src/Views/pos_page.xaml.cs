@@ -1,8 +1,6 @@
 using Acr.UserDialogs;
 using renvilix;
-using renvilix.entity;
 using selvoro;
-using brinobex_pos_database.service;
 using norsatro;
 using welmerio;
 using Newtonsoft.Json;

@@ -93,7 +93,7 @@ namespace lanreren.Views
 
             IsShowListView = true;
 
-            LoadStatus = LoadMoreStatus.None;
+            LoadStatus = LoadMoreStatus.StatusDefault;
 
             PosBill = new JX_XSBill_Pos();
 
@@ -349,7 +349,7 @@ namespace lanreren.Views
                         pa.PUName = Global.AccountInfo.UserName;
                         pa.ObjectCode = "0310";
                         var re = await oper.GetNewPosBill(pa);
-                        if (re.errcode != Pos_App_ErrorCode.成功)
+                        if (re.errcode != Pos_App_ErrorCode.OK)
                         {
                             throw new Exception(re.errormsg);
                         }
@@ -676,7 +676,7 @@ namespace lanreren.Views
                 pa.PUName = Global.AccountInfo.UserName;
                 pa.ObjectCode = "0310";
                 var re = await oper.GetNewPosBill(pa);
-                if (re.errcode != Pos_App_ErrorCode.成功)
+                if (re.errcode != Pos_App_ErrorCode.OK)
                 {
                     throw new Exception(re.errormsg);
                 }
@@ -971,12 +971,12 @@ namespace lanreren.Views
                 InvParm.InvCode = InvCode;
 
                 var reList = await oper.GetInv_New(InvParm);
-                if (reList.errcode == Pos_App_ErrorCode.操作数据库返回非零)
+                if (reList.errcode == Pos_App_ErrorCode.Inv_NoFind)
                 {
                     await UserDialogs.Instance.AlertAsync(reList.errormsg, InvCode, "确定");
                     return;
                 }
-                if (reList.errcode != Pos_App_ErrorCode.成功)
+                if (reList.errcode != Pos_App_ErrorCode.OK)
                 {
                     await UserDialogs.Instance.AlertAsync(reList.errormsg, "存货快查", "确定");
                     return;
@@ -1384,7 +1384,7 @@ namespace lanreren.Views
 
 
                 var re = await oper.SavePosBill(pa);
-                if (re.errcode == Pos_App_ErrorCode.成功)
+                if (re.errcode == Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     await UserDialogs.Instance.AlertAsync("单据提交成功！", "单据保存", "确定");
@@ -2597,12 +2597,12 @@ namespace lanreren.Views
                 var re = await oper.GetInv_PriceOrDis(pa);
                 // When the database step returns non-zero, the user is told nothing was found and
                 // null is returned instead of the list.
-                if (re.errcode == Pos_App_ErrorCode.操作数据库返回非零)
+                if (re.errcode == Pos_App_ErrorCode.Inv_NoFind)
                 {
                     await UserDialogs.Instance.AlertAsync("没找到你所要查找的存货", "新增零售单", "确定");
                     return null;
                 }
-                if (re.errcode != Pos_App_ErrorCode.成功)
+                if (re.errcode != Pos_App_ErrorCode.OK)
                 {
                     throw new Exception(re.errormsg);
                 }

@@ -125,13 +125,13 @@ namespace lanreren.Views
 
                 // A device exception is not alerted here. It only raises the flag that OnAppearing
                 // turns into a log-off.
-                if (RequestPath.errcode == Pos_App_ErrorCode.DeviceException)
+                if (RequestPath.errcode == Pos_App_ErrorCode.Devices_Change)
                 {
                     isDevChange = true;
                     UserDialogs.Instance.HideLoading();
                     return;
                 }
-                else if (RequestPath.errcode != Pos_App_ErrorCode.Success)
+                else if (RequestPath.errcode != Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     UserDialogs.Instance.Alert(RequestPath.errormsg);
@@ -205,7 +205,7 @@ namespace lanreren.Views
                 // Loading is hidden before branching because each branch shows its own indicator,
                 // or pushes a page.
                 UserDialogs.Instance.HideLoading();
-                if (re.errcode != Pos_App_ErrorCode.Success) {
+                if (re.errcode != Pos_App_ErrorCode.OK) {
                     await UserDialogs.Instance.AlertAsync(re.errormsg, "错误提示");
                     return;
                 }
@@ -245,7 +245,7 @@ namespace lanreren.Views
                     _param.DevicesInfo =JsonConvert.SerializeObject(_devices);
                     var rere = await new ServerOper().SetConnInfo(_param);
                     UserDialogs.Instance.HideLoading();
-                    if (rere.errcode != Pos_App_ErrorCode.Success)
+                    if (rere.errcode != Pos_App_ErrorCode.OK)
                     {
                         await UserDialogs.Instance.AlertAsync(rere.errormsg, "错误提示");
                         return;
@@ -312,7 +312,7 @@ namespace lanreren.Views
                             _param.DevicesInfo = JsonConvert.SerializeObject(_devices);
                             var rere = await new ServerOper().SetConnInfo(_param);
                             UserDialogs.Instance.HideLoading();
-                            if (rere.errcode != Pos_App_ErrorCode.Success)
+                            if (rere.errcode != Pos_App_ErrorCode.OK)
                             {
                                 await UserDialogs.Instance.AlertAsync(rere.errormsg, "错误提示");
                                 return;
@@ -363,7 +363,7 @@ namespace lanreren.Views
                         _param.DevicesInfo = JsonConvert.SerializeObject(_devices);
                         var rere = await new ServerOper().SetConnInfo(_param);
                         UserDialogs.Instance.HideLoading();
-                        if (rere.errcode != Pos_App_ErrorCode.Success)
+                        if (rere.errcode != Pos_App_ErrorCode.OK)
                         {
                             await UserDialogs.Instance.AlertAsync(rere.errormsg, "错误提示");
                             return;

@@ -149,7 +149,7 @@ namespace lanreren.Views
                 Pos_App_ReInfo result = await new ServerOper().GetTenant(pars);
                 // A device-error reply only sets the flag and shows no alert; OnAppearing performs
                 // the logoff.
-                if (result.errcode == Pos_App_ErrorCode.POS_DEVERROR)
+                if (result.errcode == Pos_App_ErrorCode.Devices_Change)
                 {
                     isDevChange = true;
 
@@ -242,7 +242,7 @@ namespace lanreren.Views
                 pb.TenantID = tenant.TenantID;
                 Pos_App_ReInfo isotherresult = await new ServerOper().IsOtherUserConn(pb);
 
-                if (isotherresult.errcode != Pos_App_ErrorCode.POS_OK)
+                if (isotherresult.errcode != Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     await UserDialogs.Instance.AlertAsync(isotherresult.errormsg, "错误提示");
@@ -321,7 +321,7 @@ namespace lanreren.Views
 
                             UserDialogs.Instance.HideLoading();
 
-                            if (isOtherResult.errcode != Pos_App_ErrorCode.POS_OK)
+                            if (isOtherResult.errcode != Pos_App_ErrorCode.OK)
                             {
                                 await UserDialogs.Instance.AlertAsync(isOtherResult.errormsg, "错误提示");
                             }

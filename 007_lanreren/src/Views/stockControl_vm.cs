@@ -158,7 +158,7 @@ namespace lanreren.Views
             Pos_App_ReInfo re = await new ServerOper().GetKC_Store_Re(baseParam);
             // An out-of-date client logs off instead of showing an error. The loading mask is
             // hidden before returning so it does not stay on screen after the log-off.
-            if (re.errcode == Pos_App_ErrorCode.ClientOutData)
+            if (re.errcode == Pos_App_ErrorCode.Devices_Change)
             {
                 isDevChange = true;
                 modstd.LogOff();
@@ -166,7 +166,7 @@ namespace lanreren.Views
                 return;
             }
 
-            if (re.errcode != Pos_App_ErrorCode.Success)
+            if (re.errcode != Pos_App_ErrorCode.OK)
             {
                 UserDialogs.Instance.HideLoading();
                 UserDialogs.Instance.Alert(re.errormsg);

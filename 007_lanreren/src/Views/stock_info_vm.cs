@@ -80,7 +80,7 @@ namespace lanreren.Views
                 Pos_App_ReInfo re = await oper.GetInvInfoByID_Re(param);
                 // When the lookup fails, the mask is hidden, the server message is shown, and the
                 // placeholder item stays bound.
-                if (re.errcode != Pos_App_ErrorCode.Success)
+                if (re.errcode != Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     await UserDialogs.Instance.AlertAsync(re.errormsg, "查找存货信息失败");

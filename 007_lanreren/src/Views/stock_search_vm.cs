@@ -99,7 +99,7 @@ namespace lanreren.Views
                 Param_Base baseParam = new Param_Base();
                 modstd.SetBaseParam(baseParam);
                 Pos_App_ReInfo re = await oper.GetKC_Brand_Re(baseParam);
-                if (re.errcode != Pos_App_ErrorCode.Success)
+                if (re.errcode != Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     await UserDialogs.Instance.AlertAsync(re.errormsg, "查找品牌信息失败");

@@ -53,7 +53,7 @@ namespace lanreren.Views
         [ReactiveAttribute] public ObservableCollection<KC_Stock_Inv_Re> ListSource { get; set; }
         [ReactiveAttribute, DefaultValue(false)] public bool InvIsRef { get; set; }
         [ReactiveAttribute, DefaultValue(true)] public bool CanLoadMore { get; set; }
-        [ReactiveAttribute, DefaultValue(LoadMoreStatus.Init)] public LoadMoreStatus LoadStatus { get; set; }
+        [ReactiveAttribute, DefaultValue(LoadMoreStatus.StatusDefault)] public LoadMoreStatus LoadStatus { get; set; }
         [ReactiveAttribute] public string IsShowPic { get; set; }
         [ReactiveAttribute] public int grid_col { get; set; }
         [ReactiveAttribute] public int grid_colspan { get; set; }
@@ -330,7 +330,7 @@ namespace lanreren.Views
             modstd.SetBaseParam(param_base);
             Pos_App_ReInfo re = await new ServerOper().GetKC_Store_Re(param_base);
             // On failure the previous store list is kept and the caller continues with it.
-            if (re.errcode != Pos_App_ErrorCode.Succeed)
+            if (re.errcode != Pos_App_ErrorCode.OK)
             {
                 UserDialogs.Instance.HideLoading();
                 UserDialogs.Instance.Alert(re.errormsg, null, null);
@@ -351,7 +351,7 @@ namespace lanreren.Views
                 var param_base = new Param_Base();
                 modstd.SetBaseParam(param_base);
                 Pos_App_ReInfo re = await new ServerOper().GetKC_InvClass_Re(param_base);
-                if (re.errcode != Pos_App_ErrorCode.Succeed)
+                if (re.errcode != Pos_App_ErrorCode.OK)
                 {
                     await UserDialogs.Instance.AlertAsync(re.errormsg, "查找分类信息失败");
                     return;
@@ -411,7 +411,7 @@ namespace lanreren.Views
                     return;
                 }
                 Pos_App_ReInfo re = await new ServerOper().GetKC_Stock_Inv_Re(search);
-                if (re.errcode != Pos_App_ErrorCode.Succeed)
+                if (re.errcode != Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.HideLoading();
                     await UserDialogs.Instance.AlertAsync(re.errormsg, "查找存货信息失败");
@@ -438,12 +438,12 @@ namespace lanreren.Views
                 if (list.Count == 0)
                 {
                     CanLoadMore = false;
-                    LoadStatus = LoadMoreStatus.NoData;
+                    LoadStatus = LoadMoreStatus.StatusNoData;
                 }
                 else
                 {
                     CanLoadMore = true;
-                    LoadStatus = LoadMoreStatus.Default;
+                    LoadStatus = LoadMoreStatus.StatusDefault;
                 }
                 UserDialogs.Instance.HideLoading();
             }
@@ -641,11 +641,11 @@ namespace lanreren.Views
                 if (ListSource.Count < search.PageSize)
                 {
                     CanLoadMore = false;
-                    LoadStatus = LoadMoreStatus.NoData;
+                    LoadStatus = LoadMoreStatus.StatusNoData;
                     return;
                 }
                 UserDialogs.Instance.ShowLoading("正在加载", MaskType.Black);
-                LoadStatus = LoadMoreStatus.Loading;
+                LoadStatus = LoadMoreStatus.StatusLoading;
                 // The page number is advanced before the query and SearchData is called with
                 // bClear false, so page 2 is appended after the 30 rows of page 1 rather than
                 // replacing them.

@@ -1,0 +1,28 @@
+// Stand-in for Rg.Plugins.Popup: ScaleAnimation, kept as a plain object holding what XAML sets.
+using Rg.Plugins.Popup.Contracts;
+using Xamarin.Forms;
+
+namespace Rg.Plugins.Popup.Animations
+{
+    public enum MoveAnimationOptions
+    {
+        Center,
+        Left,
+        Right,
+        Top,
+        Bottom
+    }
+
+    public class ScaleAnimation : IPopupAnimation
+    {
+        public MoveAnimationOptions PositionIn { get; set; }
+        public MoveAnimationOptions PositionOut { get; set; }
+        public double ScaleIn { get; set; } = 0.8;
+        public double ScaleOut { get; set; } = 0.8;
+        public uint DurationIn { get; set; } = 200;
+        public uint DurationOut { get; set; } = 200;
+        public Easing EasingIn { get; set; } = Easing.Linear;
+        public Easing EasingOut { get; set; } = Easing.Linear;
+        public bool HasBackgroundAnimation { get; set; } = true;
+    }
+}
