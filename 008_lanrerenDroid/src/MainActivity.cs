@@ -1,6 +1,5 @@
 using Android.App;
 using Android.Content.PM;
-using Android.Print.Pdf.Models;
 using Android.Printer.Sdk;
 using Android.Runtime;
 using Android.Widget;
@@ -25,9 +24,6 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using Java.Interop;
 using ZXing;
-using jalravel.SDK;
-using selvelin.Droid.SDK;
-using Com.Pax.Dal;
 
 namespace lanreren.Droid
 {
@@ -53,7 +49,7 @@ namespace lanreren.Droid
 			AndroidEnvironment.UnhandledExceptionRaiser += AndroidEnvironment_UnhandledExceptionRaiser;
 
 			NetPay.AliPay_Api = new PayTask(this);
-			NetPay.WeChatPay_Api = WXAPIFactory.CreateWXAPI(Application.Context, "YOUR_WECHAT_APP_ID");
+			NetPay.WeChatPay_Api = WXAPIFactory.CreateWXAPI(Android.App.Application.Context, "YOUR_WECHAT_APP_ID");
 			PrintPda.Print_PosApi = Android.Printer.Sdk.PosFactory.GetPosDevice(this);
 			PrintPda.Print_PosApi.OpenDev();
 			PrintPda.Print_PosApi.SetPos();
@@ -103,8 +99,8 @@ namespace lanreren.Droid
 				DateTime = DateTime.Now,
 				ExpInfo = e.Exception.Message,
 				Exception = e.Exception,
-				VersionCode = Application.Context.PackageManager.GetPackageInfo(Application.Context.PackageName, Android.Content.PM.PackageInfoFlags.Activities).LongVersionCode,
-				VersionName = Application.Context.PackageManager.GetPackageInfo(Application.Context.PackageName, Android.Content.PM.PackageInfoFlags.Activities).VersionName,
+				VersionCode = Android.App.Application.Context.PackageManager.GetPackageInfo(Android.App.Application.Context.PackageName, Android.Content.PM.PackageInfoFlags.Activities).LongVersionCode,
+				VersionName = Android.App.Application.Context.PackageManager.GetPackageInfo(Android.App.Application.Context.PackageName, Android.Content.PM.PackageInfoFlags.Activities).VersionName,
 				Idiom = Xamarin.Essentials.DeviceInfo.Idiom.ToString(),
 				FlowDirection = Device.FlowDirection,
 				RuntimePlatform = Device.RuntimePlatform,

@@ -23,6 +23,10 @@ namespace Xamarin.Forms
 
         public static void SetFlags(params string[] flags)
         {
+            // Set once per process: an activity created again (a warm start, a configuration
+            // change) calls it again and is ignored.
+            if (s_flags != null)
+                return;
             if (IsInitialized)
                 throw new InvalidOperationException($"{nameof(SetFlags)} must be called before {nameof(Init)}");
             s_flags = flags.ToList().AsReadOnly();

@@ -42,7 +42,7 @@ namespace ZXing.Mobile
         }
     }
 
-    public class MobileBarcodeScanner
+    public partial class MobileBarcodeScanner
     {
         public Task<Result> Scan()
         {

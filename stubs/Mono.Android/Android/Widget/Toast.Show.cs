@@ -1,0 +1,56 @@
+// Stand-in for the Android runtime (Mono.Android): showing a toast. As on a device, a toast can
+// only be shown from a thread with a Looper. The text is written to standard output
+// ("[Toast] ...") and kept for the screen (Shown).
+using System;
+using System.Collections.Generic;
+
+namespace Android.Widget
+{
+	public partial class Toast
+	{
+		static readonly List<string> shown = new List<string> ();
+
+		/// <summary>Raised with the text of each toast shown.</summary>
+		public static event Action<string> ToastShown;
+
+		public Toast (Android.Content.Context context)
+		{
+			Context = context;
+		}
+
+		public Android.Content.Context Context { get; }
+
+		public virtual string Text { get; set; }
+
+		public virtual ToastLength Duration { get; set; }
+
+		/// <summary>Every toast text shown since the process started, oldest first.</summary>
+		public static IReadOnlyList<string> Shown {
+			get {
+				lock (shown)
+					return shown.ToArray ();
+			}
+		}
+
+		public static Toast MakeText (Android.Content.Context context, string text, ToastLength duration)
+		{
+			return new Toast (context) { Text = text, Duration = duration };
+		}
+
+		public virtual void Show ()
+		{
+			if (Android.OS.Looper.MyLooper () == null)
+				throw new Java.Lang.RuntimeException ("Can't toast on a thread that has not called Looper.prepare()");
+			lock (shown)
+				shown.Add (Text);
+			Console.WriteLine ("[Toast] " + Text);
+			ToastShown?.Invoke (Text);
+		}
+	}
+
+	public enum ToastLength
+	{
+		Short = 0,
+		Long = 1,
+	}
+}
