@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
@@ -14,9 +13,8 @@ namespace lanreren.Tests
     /// printer and loads the App; the screen and keys through the Android host.
     /// </summary>
     [Collection("app")]
-    public class StartTests : IDisposable
+    public class StartTests : AppOnPhone
     {
-        readonly PhoneHost phone = new PhoneHost(TextWriter.Null);
 
         /// <summary>
         /// On a phone the app's process is up (its assemblies loaded) and MainActivity sets the
@@ -29,31 +27,6 @@ namespace lanreren.Tests
         {
             PhoneHost.StartProcess();
             Xamarin.Forms.Forms.SetFlags("CarouselView_Experimental", "IndicatorView_Experimental", "RadioButton_Experimental");
-        }
-
-        public StartTests()
-        {
-            _ = PosBackend.Server;
-            var home = Path.Combine(Path.GetTempPath(), "lanreren-tests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(home);
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", home);
-            phone.Start();
-        }
-
-        public void Dispose()
-        {
-            phone.Quit();
-        }
-
-        /// <summary>Logs in as the seeded clerk, whose earlier sessions (other tests' phones) the server has ended.</summary>
-        string LogIn()
-        {
-            var backend = PosBackend.Server.Backend;
-            lock (backend.Sync)
-                backend.Connections.RemoveAll(c => c.UserID == backend.FindUser("clerk").UserID);
-            phone.Send("type tb_usercode clerk");
-            phone.Send("type tb_pwd 123456");
-            return phone.Send("tap 登 录");
         }
 
         [Fact]
