@@ -118,6 +118,14 @@ namespace AndroidHost
             return items;
         }
 
+        /// <summary>The name a toolbar item goes by: its text, else its icon as [glyph name].</summary>
+        public static string ToolbarName(ToolbarItem t)
+        {
+            if (!string.IsNullOrEmpty(t.Text))
+                return t.Text;
+            return t.IconImageSource is FontImageSource font ? Readable(font.Glyph) : (t.StyleId ?? "icon");
+        }
+
         public static TabbedPage Tabs()
         {
             return PageChain().OfType<TabbedPage>().LastOrDefault();

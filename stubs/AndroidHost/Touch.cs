@@ -117,7 +117,7 @@ namespace AndroidHost
 
         static bool TapToolbar(string what)
         {
-            var item = Screen.ToolbarItems().FirstOrDefault(t => t.Text == what || t.StyleId == what || t.AutomationId == what);
+            var item = Screen.ToolbarItems().FirstOrDefault(t => t.Text == what || t.StyleId == what || t.AutomationId == what || Screen.ToolbarName(t) == what || Screen.ToolbarName(t) == "[" + what + "]");
             if (item == null)
                 return false;
             ((IMenuItemController)item).Activate();
@@ -370,6 +370,10 @@ namespace AndroidHost
                 case Entry entry:
                     Keyboard.Focus(entry);
                     entry.Text = text;
+                    // Android's enter key (Done) takes the focus off the field and hides the
+                    // keyboard before Completed; Next hands the focus on.
+                    if (entry.ReturnType != ReturnType.Next)
+                        Keyboard.Unfocus();
                     ((IEntryController)entry).SendCompleted();
                     break;
                 case Editor editor:
@@ -381,6 +385,7 @@ namespace AndroidHost
                     Keyboard.Focus(search);
                     search.Text = text;
                     ((ISearchBarController)search).OnSearchButtonPressed();
+                    Keyboard.Unfocus();
                     break;
                 case EntryCell cell:
                     cell.Text = text;
@@ -406,7 +411,7 @@ namespace AndroidHost
         }
     }
 
-    /// <summary>The soft keyboard's focus: the field typed into keeps it until another is touched.</summary>
+    /// <summary>The soft keyboard's focus: the field typed into keeps it until another is touched or its enter key is pressed.</summary>
     static class Keyboard
     {
         static VisualElement focused;

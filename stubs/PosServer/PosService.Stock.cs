@@ -111,8 +111,13 @@ namespace PosServer
                 body["BillID"] = billId;
                 body["TenantID"] = s.Tenant.TenantID;
                 body["iOrder"] = ++order;
-                decimal money = Dec(body["TotalMoney"]);
-                if (money == 0) body["TotalMoney"] = money = Math.Round(qty * Dec(body["F_Price"]), 2);
+                // The line's money follows its quantity (the app sends no money; a row from the
+                // item picker has no price either, and takes the item's price).
+                if (Dec(body["F_Price"]) == 0) body["F_Price"] = item.PosPrice;
+                decimal money = Math.Round(qty * Dec(body["F_Price"]), 2);
+                body["TotalMoney"] = money;
+                if (string.IsNullOrEmpty(Str(body["ICName"]))) body["ICName"] = ClassName(item.ICID);
+                if (string.IsNullOrEmpty(Str(body["Std"]))) body["Std"] = item.Std;
                 total += money;
             }
 
@@ -165,7 +170,9 @@ namespace PosServer
                     && Has(Str(b["BillCode"]), code))
                 .OrderByDescending(b => Date(b["BillDate"])).ThenByDescending(b => Str(b["BillCode"]), StringComparer.Ordinal)
                 .Select(b => Header(b, "KC_YHBillBodys"));
-            var page = Page(rows, Optional(param, "PageNumber", 1), Optional(param, "PageSize", 20));
+            // The request has no paging members, and then every request is answered (the app pages them).
+            int size = Optional(param, "PageSize", 0);
+            var page = size > 0 ? Page(rows, Optional(param, "PageNumber", 1), size) : rows.ToList();
             return Ok(new JArray(page).ToString(Newtonsoft.Json.Formatting.None));
         }
 

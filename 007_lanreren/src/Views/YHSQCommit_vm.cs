@@ -66,6 +66,8 @@ namespace lanreren.Views
             try
             {
                 this.YHCKName = KC_YHBill.YH_WHName;
+                // An edited request shows the supplying warehouse it already has.
+                this.GHCKName = KC_YHBill.GH_WHName;
             }
             catch (Exception er)
             {

@@ -971,6 +971,9 @@ namespace lanreren.Views
                 {
                     YHBill.KC_YHBillBodys.Remove((KC_YHBillBody_Pos)listview_SelectedItem);
                     listview_SelectedItem = null;
+                    InvTypeCount = YHBill.KC_YHBillBodys.Count();
+                    InvCount = YHBill.KC_YHBillBodys.Select(s => s.F_Quantity).Sum();
+                    IsShowNoData = YHBill.KC_YHBillBodys.Count == 0 ? true : false;
                 }
             }
             catch (Exception ex)

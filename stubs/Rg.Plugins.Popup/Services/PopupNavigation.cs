@@ -51,7 +51,12 @@ namespace Rg.Plugins.Popup.Services
         {
             if (_stack.Count == 0)
                 throw new IndexOutOfRangeException("There is not page in PopupStack");
-            foreach (var page in _stack.ToList())
+            var pages = _stack.ToList();
+            // Animated, the pages leave after their disappearing animation: the caller goes on
+            // first (a menu item's own close runs before the pages go).
+            if (animate)
+                await Task.Yield();
+            foreach (var page in pages)
             {
                 if (_stack.Contains(page))
                     await RemovePageAsync(page, animate);
