@@ -71,6 +71,8 @@ namespace lanreren
         {
             // Disappearing fires on every close, whether the user unlocked or backed out, so the
             // callback always runs once per close with issuc false unless a check passed.
+            // The sensor stops listening with the page, else a later finger reaches a page that is gone.
+            zw?.CloseZW();
             callback(issuc);
         }
 
