@@ -390,7 +390,7 @@ namespace AndroidHost
                 sb.AppendLine("tabs: " + string.Join("  ", tabs.Children.Select(c => c == tabs.CurrentPage ? "[" + c.Title + "]" : c.Title)));
             var toolbar = AndroidHost.Screen.ToolbarItems();
             if (toolbar.Count > 0)
-                sb.AppendLine("toolbar: " + string.Join(" | ", toolbar.Select(t => string.IsNullOrEmpty(t.Text) ? (t.StyleId ?? "icon") : t.Text)));
+                sb.AppendLine("toolbar: " + string.Join(" | ", toolbar.Select(AndroidHost.Screen.ToolbarName)));
             foreach (var line in AndroidHost.Screen.Render(page))
                 sb.AppendLine("  " + line);
             foreach (var popup in AndroidHost.Screen.Popups())

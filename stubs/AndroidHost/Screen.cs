@@ -118,6 +118,14 @@ namespace AndroidHost
             return items;
         }
 
+        /// <summary>A toolbar item as the bar shows it: its text, else its name, else its icon-font glyph ([scan]).</summary>
+        public static string ToolbarName(ToolbarItem t)
+        {
+            if (!string.IsNullOrEmpty(t.Text))
+                return t.Text;
+            return t.StyleId ?? (t.IconImageSource is FontImageSource font && !string.IsNullOrEmpty(font.Glyph) ? Readable(font.Glyph) : "icon");
+        }
+
         public static TabbedPage Tabs()
         {
             return PageChain().OfType<TabbedPage>().LastOrDefault();

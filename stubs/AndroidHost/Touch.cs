@@ -117,7 +117,7 @@ namespace AndroidHost
 
         static bool TapToolbar(string what)
         {
-            var item = Screen.ToolbarItems().FirstOrDefault(t => t.Text == what || t.StyleId == what || t.AutomationId == what);
+            var item = Screen.ToolbarItems().FirstOrDefault(t => t.Text == what || t.StyleId == what || t.AutomationId == what || Screen.ToolbarName(t) == what);
             if (item == null)
                 return false;
             ((IMenuItemController)item).Activate();
@@ -370,6 +370,9 @@ namespace AndroidHost
                 case Entry entry:
                     Keyboard.Focus(entry);
                     entry.Text = text;
+                    // Android's editor action (done, search, send, go) clears the focus and hides the keyboard first.
+                    if (entry.ReturnType != ReturnType.Next)
+                        Keyboard.Unfocus();
                     ((IEntryController)entry).SendCompleted();
                     break;
                 case Editor editor:

@@ -351,7 +351,9 @@ namespace PosServer
             }).ToList();
             var sorted = (param.OrderStr switch
             {
-                "OrderStr2" => param.Order ? rows.OrderBy(x => x.InvName, StringComparer.Ordinal) : rows.OrderByDescending(x => x.InvName, StringComparer.Ordinal),
+                // The page's sort headers: 名称 = OrderStr1, 规格 = OrderStr2, 库存 = OrderStr3.
+                "OrderStr1" => param.Order ? rows.OrderBy(x => x.InvName, StringComparer.Ordinal) : rows.OrderByDescending(x => x.InvName, StringComparer.Ordinal),
+                "OrderStr2" => param.Order ? rows.OrderBy(x => x.Std, StringComparer.Ordinal) : rows.OrderByDescending(x => x.Std, StringComparer.Ordinal),
                 "OrderStr3" => param.Order ? rows.OrderBy(x => x.XCL) : rows.OrderByDescending(x => x.XCL),
                 _ => param.Order ? rows.OrderBy(x => x.InvCode, StringComparer.Ordinal) : rows.OrderByDescending(x => x.InvCode, StringComparer.Ordinal),
             }).ToList();

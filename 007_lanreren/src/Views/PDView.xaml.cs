@@ -1315,6 +1315,7 @@ UserDialogs.Instance.PromptAsync("请输入单价", "修改单价", "确定", "�
                             // runs before that.
                             InvTypeCount = PDBill.KC_PDBillBodys.Count();
                             InvCount = PDBill.KC_PDBillBodys.Select(s => s.F_Quantity).Sum();
+                            SaveTemp_BeforeAdd();
                         }
                     }));
 
@@ -1353,6 +1354,10 @@ UserDialogs.Instance.PromptAsync("请输入折扣", "修改折扣", "确定", "�
                 {
                     PDBill.KC_PDBillBodys.Remove((KC_PDBillBody_Pos)listview_SelectedItem);
                     listview_SelectedItem = null;
+                    InvTypeCount = PDBill.KC_PDBillBodys.Count();
+                    InvCount = PDBill.KC_PDBillBodys.Select(s => s.F_Quantity).Sum();
+                    IsShowNoData = (PDBill.KC_PDBillBodys.Count == 0);
+                    SaveTemp_BeforeAdd();
                 }
             }
             catch (Exception ex)

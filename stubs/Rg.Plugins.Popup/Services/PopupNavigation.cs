@@ -1,6 +1,7 @@
 // Stand-in for Rg.Plugins.Popup: PopupNavigation, a real stack of popup pages shown over the
 // application's page. Pushing gives the page the application as parent and sends it Appearing;
-// removing takes it off the stack, sends Disappearing and clears the parent.
+// removing takes it off the stack (on a later turn of the main thread), sends Disappearing and
+// clears the parent.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -58,18 +59,33 @@ namespace Rg.Plugins.Popup.Services
             }
         }
 
+        readonly Dictionary<PopupPage, Task> _removing = new Dictionary<PopupPage, Task>();
+
+        /// <summary>
+        /// As on the device, the page leaves the stack on a later turn of the main thread (after its
+        /// disappearing animation and the platform's removal); a second removal meanwhile gets the same task.
+        /// </summary>
         public Task RemovePageAsync(PopupPage page, bool animate = true)
         {
             if (page == null)
                 throw new ArgumentNullException(nameof(page));
             if (!_stack.Contains(page))
                 throw new InvalidOperationException("The page has not been pushed yet or has been removed already");
+            if (_removing.TryGetValue(page, out var pending))
+                return pending;
 
-            _stack.Remove(page);
-            page.SendDisappearing();
-            page.IsPlatformEnabled = false;
-            page.Parent = null;
-            return Task.CompletedTask;
+            var done = new TaskCompletionSource<bool>();
+            _removing[page] = done.Task;
+            Device.BeginInvokeOnMainThread(() =>
+            {
+                _removing.Remove(page);
+                _stack.Remove(page);
+                page.SendDisappearing();
+                page.IsPlatformEnabled = false;
+                page.Parent = null;
+                done.SetResult(true);
+            });
+            return done.Task;
         }
     }
 }
