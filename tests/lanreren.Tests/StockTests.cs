@@ -258,12 +258,16 @@ namespace lanreren.Tests
             phone.Send("tap toolbar:[more_point]");
             Assert.Contains("请创建草稿标题", phone.Send("tap 存为草稿"));
             Assert.Contains("草稿保存成功", phone.Send("answer 薯片草稿"));
-            var screen = phone.Send("answer 确定");
-            Assert.Contains("商品种类：0", screen);
+            Assert.Contains("商品种类：0", phone.Send("answer 确定"));
+            // The saved rows are the draft's now, not the sheet in progress.
+            phone.Send("back");
+            phone.Send("tap 库存盘点");
+            System.Threading.Thread.Sleep(300);
+            Assert.Empty(Rows(phone.Send("show"), "lvbodys"));
 
             phone.Send("tap toolbar:[more_point]");
             Assert.Contains("dialog actionsheet \"选择草稿\" [薯片草稿 | 关闭]", phone.Send("tap 草稿记录"));
-            screen = phone.Send("answer 薯片草稿");
+            var screen = phone.Send("answer 薯片草稿");
             Assert.Contains(Rows(screen, "lvbodys"), r => r.Contains("薯片 | 1003") && r.Contains("| 1.00 |"));
 
             // A change is kept as the sheet in progress; leaving and coming back brings it back.

@@ -997,6 +997,7 @@ namespace lanreren.Views
                 // After saving a draft, the sheet is reset to a new bill. The draft is the only
                 // copy of those rows until it is reopened.
                 await NewBill();
+                new DataOper().DelTempBill(Global.AccountInfo.UserID, Global.AccountInfo.SID, 92, true);
             }
             catch (Exception ex)
             {
@@ -1372,6 +1373,7 @@ UserDialogs.Instance.PromptAsync("请输入折扣", "修改折扣", "确定", "�
                 // Deleting all rows means replacing the bill with a new one from the server. The
                 // old BillID is dropped.
                 await NewBill();
+                new DataOper().DelTempBill(Global.AccountInfo.UserID, Global.AccountInfo.SID, 92, true);
             }
 
         }
