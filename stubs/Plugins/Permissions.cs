@@ -43,6 +43,14 @@ namespace Plugin.Permissions
         }
 
         public bool OpenAppSettings() => false;
+
+        /// <summary>The user takes permissions back in the phone's settings: the app's next check asks again.</summary>
+        public void Revoke(params Permission[] permissions)
+        {
+            lock (given)
+                foreach (var p in permissions)
+                    given.Remove(p);
+        }
     }
 
     public static class CrossPermissions

@@ -262,16 +262,23 @@ namespace lanreren.Views
                             return;
                         }
                         // Printing runs on a background task that is not awaited. The loading
-                        // dialog is hidden at once, and the buffer is cleared only after Print
-                        // returns.
+                        // dialog is hidden at once, and the buffer is cleared once Print returns
+                        // or fails (printer busy or gone), so a failed receipt does not come out
+                        // again in front of the next one.
                         System.Threading.Tasks.Task task = new System.Threading.Tasks.Task(() =>
                         {
+                            try
+                            {
                             PrintTool.Print(BTDataList, () =>
                             {
 
                             }, printwidthtype);
+                            }
+                            finally
+                            {
                             BTDataList.Clear();
                             BeforePrint = true;
+                            }
                         });
                         task.Start();
 

@@ -216,10 +216,9 @@ namespace lanreren.Views
 
                         if (isOK)
                         {
-                            // LanC_DevName on this page is refreshed from this stored name only
-                            // when Init runs again.
                             norsatro.ParamItemOper.Print_Pda_Version = 1;
                             norsatro.ParamItemOper.Print_Pda_VersionName = "蓝畅S60";
+                            LanC_DevName = "蓝畅S60";
                         }
                         else
                         {
