@@ -309,6 +309,8 @@ namespace selvelin
                 // 拓新打印机 蓝牙 打印图片 需要先执行 下面两条指令 才可以
                 byte[] firstBuffer = new byte[] { 0, 0, 0, 0, 0, 0, 0, 0, 27, 64, 27, 51, 0 };
                 InsrtBytes(firstBuffer);
+                // ESC @ resets the printer, so the next text line sends its settings again.
+                pre_textAlign = 0; pre_fontSize = 0; pre_LineHeight = -1;
 
                 // ESC a '0' (48) sets left alignment and overrides the image alignment set above.
                 byte[] sndBuffer = new byte[] { 27, 97, 48 };

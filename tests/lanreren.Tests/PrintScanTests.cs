@@ -123,6 +123,18 @@ namespace lanreren.Tests
             Line(new byte[0], "     ");
             Assert.Equal(expected.ToArray(), Printer.Jobs.Skip(jobs).Single());
 
+            // a picture resets the printer: the text after it sets its alignment, size and spacing again
+            jobs = Printer.Jobs.Count;
+            lines.Insert(1, new BTData { btType = BTData_BTType.image, ImageSource = Environment.GetEnvironmentVariable("POS_IMAGE_URL") + "Images/default_user.jpg", imgAlign = BTData_ImageAlign.Center, imgWidth = 50, imgHeight = 20, LineHeight = 70 });
+            lines[2] = lines[0];
+            phone.RunOnMainThread(() => new PrintTool(Printer.Address).Print(lines.Take(3).ToList(), () => { }, 1));
+            for (int i = 0; i < 50 && Printer.Jobs.Count == jobs; i++)
+                Thread.Sleep(100);
+            var withPicture = Printer.Jobs.Skip(jobs).Single();
+            Assert.Equal(new[] { "总店", "[图片 360x48]", "总店", "", "" }, AndroidHost.EscPos.Decode(withPicture));
+            int afterPicture = Enumerable.Range(0, withPicture.Length - 4).Last(i => withPicture.Skip(i).Take(4).SequenceEqual(new byte[] { 29, 76, 31, 0 })) + 4;
+            Assert.Equal(new byte[] { 27, 97, 1, 27, 77, 3, 29, 33, 17, 27, 51, 5 }.Concat(gbk.GetBytes("总店")), withPicture.Skip(afterPicture).Take(16));
+
             // a long job goes out in several chunks, all of them, in order
             jobs = Printer.Jobs.Count;
             var many = Enumerable.Range(1, 300).Select(n => new BTData { btType = BTData_BTType.text, text = "第" + n + "行", fontSize = BTData_FontSize.Nomal, textAlign = BTData_TextAlign.Left, LineHeight = 70 }).ToList();
