@@ -2,7 +2,7 @@
 // Android's part of an app start: installs the package from its AndroidManifest.xml, prepares the
 // main thread's looper (the UI thread), and has the launcher start the launcher activity; from
 // there the app runs as on a phone (the launcher activity starts MainActivity, which loads the
-// Forms App). Commands stand in for the screen and the finger (show, tap, type, pick, answer),
+// Forms App). Commands stand in for the screen and the finger (show, tap, type, pick, pull, answer),
 // the devices (scan, finger, gesture) and the keys (back, quit). After each command the host waits
 // until the UI thread is idle and shows the screen. The printers' output, toasts, alerts and the
 // loading mask appear on standard output and on the screen.
@@ -268,6 +268,10 @@ namespace AndroidHost
                         string text = sp < 0 ? "" : rest.Substring(sp + 1);
                         return OnMainThread(() => Touch.Type(name, text));
                     }
+                case "pull":
+                    if (rest.Length == 0)
+                        return "usage: pull <list name>";
+                    return OnMainThread(() => Touch.Pull(rest));
                 case "pick":
                     {
                         int sp = rest.LastIndexOf(' ');
@@ -301,6 +305,12 @@ namespace AndroidHost
                         return "usage: gesture <pattern>";
                     return OnMainThread(() => Touch.Gesture(rest));
                 case "back":
+                    {
+                        // an open dialog takes the back key: it closes as its cancel button does
+                        var dialog = UiThread.Invoke(() => AndroidHost.Screen.Dialogs().LastOrDefault());
+                        if (dialog != null)
+                            return dialog.Cancel != null && dialog.Answer(dialog.Cancel) ? null : "the dialog cannot be cancelled (" + string.Join(" | ", dialog.Buttons) + ")";
+                    }
                     return OnMainThread(() =>
                     {
                         ActivityThread.BackPressed();
@@ -310,7 +320,7 @@ namespace AndroidHost
                     Quit();
                     return null;
                 case "help":
-                    return "commands: show | tap <name or text> | type <name> <text> | pick <list> <row> | answer <button or text> | scan <code> | finger ok|fail | gesture <pattern> | back | quit";
+                    return "commands: show | tap <name or text> | type <name> <text> | pick <list> <row> | pull <list> | answer <button or text> | scan <code> | finger ok|fail | gesture <pattern> | back | quit";
                 default:
                     return "unknown command \"" + command + "\" (help lists them)";
             }
@@ -390,7 +400,7 @@ namespace AndroidHost
                 sb.AppendLine("tabs: " + string.Join("  ", tabs.Children.Select(c => c == tabs.CurrentPage ? "[" + c.Title + "]" : c.Title)));
             var toolbar = AndroidHost.Screen.ToolbarItems();
             if (toolbar.Count > 0)
-                sb.AppendLine("toolbar: " + string.Join(" | ", toolbar.Select(t => string.IsNullOrEmpty(t.Text) ? (t.StyleId ?? "icon") : t.Text)));
+                sb.AppendLine("toolbar: " + string.Join(" | ", toolbar.Select(AndroidHost.Screen.ToolbarLabel)));
             foreach (var line in AndroidHost.Screen.Render(page))
                 sb.AppendLine("  " + line);
             foreach (var popup in AndroidHost.Screen.Popups())

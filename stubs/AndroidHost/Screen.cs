@@ -118,6 +118,24 @@ namespace AndroidHost
             return items;
         }
 
+        /// <summary>What a toolbar item shows: its text, else its icon ("[glyph name]" or the image file).</summary>
+        public static string ToolbarLabel(ToolbarItem item)
+        {
+            if (!string.IsNullOrEmpty(item.Text))
+                return item.Text;
+            if (!string.IsNullOrEmpty(item.StyleId))
+                return item.StyleId;
+            switch (item.IconImageSource)
+            {
+                case FontImageSource font when !string.IsNullOrEmpty(font.Glyph):
+                    return Readable(font.Glyph);
+                case FileImageSource file when !string.IsNullOrEmpty(file.File):
+                    return file.File;
+                default:
+                    return "icon";
+            }
+        }
+
         public static TabbedPage Tabs()
         {
             return PageChain().OfType<TabbedPage>().LastOrDefault();
@@ -391,7 +409,7 @@ namespace AndroidHost
                 case WebView web:
                     return Head("webview", e) + ": " + (web.Source is UrlWebViewSource url ? url.Url : web.Source is HtmlWebViewSource ? "(html)" : "");
                 case OxyPlot.Xamarin.Forms.PlotView plot:
-                    return Head("chart", e) + ": " + (plot.Model?.Title ?? "");
+                    return Head("chart", e) + ": " + (plot.Model?.Title ?? "") + ChartData(plot.Model);
                 case ActivityIndicator busy:
                     return busy.IsRunning ? Head("busy", e) : null;
                 case lanreren.Control.GuestureLockView _:
@@ -409,6 +427,30 @@ namespace AndroidHost
                 default:
                     return null;
             }
+        }
+
+        /// <summary>What a chart draws: its bars as "label value", its lines as "title: x=y" for the points off zero.</summary>
+        static string ChartData(OxyPlot.PlotModel model)
+        {
+            if (model == null)
+                return "";
+            var labels = model.Axes.OfType<OxyPlot.Axes.CategoryAxis>().FirstOrDefault()?.Labels;
+            var parts = new List<string>();
+            foreach (var series in model.Series)
+            {
+                var bars = series is OxyPlot.Series.BarSeries b ? b.Items.Cast<OxyPlot.Series.BarItemBase>().ToList()
+                    : series is OxyPlot.Series.ColumnSeries c ? c.Items.Cast<OxyPlot.Series.BarItemBase>().ToList() : null;
+                if (bars != null)
+                    for (int i = 0; i < bars.Count; i++)
+                    {
+                        int at = bars[i].CategoryIndex < 0 ? i : bars[i].CategoryIndex;
+                        parts.Add((labels != null && at < labels.Count ? labels[at] + " " : "") + bars[i].Value.ToString("0.##", CultureInfo.InvariantCulture));
+                    }
+                else if (series is OxyPlot.Series.LineSeries line)
+                    parts.Add(line.Title + ": " + string.Join(" ", line.Points.Where(p => p.Y != 0)
+                        .Select(p => p.X.ToString("0.##", CultureInfo.InvariantCulture) + "=" + p.Y.ToString("0.##", CultureInfo.InvariantCulture))));
+            }
+            return parts.Count == 0 ? "" : " | " + string.Join(" | ", parts);
         }
 
         /// <summary>The texts a row shows, joined by " | ".</summary>

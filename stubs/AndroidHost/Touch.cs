@@ -55,16 +55,28 @@ namespace AndroidHost
             }
         }
 
-        /// <summary>The first visible element with the name, or else showing the text, in tree order.</summary>
+        /// <summary>
+        /// The first visible element with the name, or else showing the text, in tree order;
+        /// "WHAT #N" takes the N-th of them (e.g. the second of two "[refresh]" buttons). A list
+        /// without a name is found as "list", as the screen shows it.
+        /// </summary>
         public static Seen Find(string what, Func<Element, bool> filter = null)
         {
+            int nth = 1;
+            var numbered = System.Text.RegularExpressions.Regex.Match(what, @"^(.*\S)\s+#(\d+)$");
+            if (numbered.Success)
+            {
+                what = numbered.Groups[1].Value;
+                nth = int.Parse(numbered.Groups[2].Value);
+            }
             foreach (var root in Roots())
             {
                 var seen = Screen.Walk(root);
-                var byName = seen.FirstOrDefault(s => Screen.Name(s.Element) == what && (filter == null || filter(s.Element)));
+                var byName = seen.Where(s => Screen.Name(s.Element) == what && (filter == null || filter(s.Element))).ElementAtOrDefault(nth - 1);
                 if (byName != null)
                     return byName;
-                var byText = seen.FirstOrDefault(s => Matches(s.Element, what) && (filter == null || filter(s.Element)));
+                var byText = seen.Where(s => (Matches(s.Element, what) || what == "list" && (s.Element is ItemsView || s.Element is ListView) && Screen.Name(s.Element) == null)
+                    && (filter == null || filter(s.Element))).ElementAtOrDefault(nth - 1);
                 if (byText != null)
                     return byText;
             }
@@ -117,7 +129,7 @@ namespace AndroidHost
 
         static bool TapToolbar(string what)
         {
-            var item = Screen.ToolbarItems().FirstOrDefault(t => t.Text == what || t.StyleId == what || t.AutomationId == what);
+            var item = Screen.ToolbarItems().FirstOrDefault(t => t.Text == what || t.StyleId == what || t.AutomationId == what || Screen.ToolbarLabel(t) == what);
             if (item == null)
                 return false;
             ((IMenuItemController)item).Activate();
@@ -316,6 +328,30 @@ namespace AndroidHost
             }
         }
 
+        // ---- pull ---------------------------------------------------------------------------
+
+        /// <summary>Pulls the list with the name down from its top: a list that refreshes by pulling starts its refresh.</summary>
+        public static string Pull(string name)
+        {
+            var found = Find(name, e => e is ListView || e is ItemsView);
+            if (found == null)
+                return "no list \"" + name + "\" on screen";
+            if (found.Element is ListView list)
+            {
+                if (!list.IsPullToRefreshEnabled || list.IsRefreshing || !Enabled(list))
+                    return Describe(list) + " does not refresh by pulling";
+                ((IListViewController)list).SendRefreshing();
+                return null;
+            }
+            for (var e = found.Element.Parent; e != null; e = e.Parent)
+                if (e is RefreshView refresh && refresh.IsEnabled && !refresh.IsRefreshing)
+                {
+                    refresh.IsRefreshing = true;
+                    return null;
+                }
+            return Describe(found.Element) + " does not refresh by pulling";
+        }
+
         // ---- pick ---------------------------------------------------------------------------
 
         /// <summary>Picks row (0-based, as shown) of the list or picker with the name.</summary>
@@ -370,6 +406,9 @@ namespace AndroidHost
                 case Entry entry:
                     Keyboard.Focus(entry);
                     entry.Text = text;
+                    // the enter key leaves the entry (Android clears its focus) unless it moves on to the next
+                    if (entry.ReturnType != ReturnType.Next)
+                        Keyboard.Unfocus();
                     ((IEntryController)entry).SendCompleted();
                     break;
                 case Editor editor:
@@ -381,6 +420,7 @@ namespace AndroidHost
                     Keyboard.Focus(search);
                     search.Text = text;
                     ((ISearchBarController)search).OnSearchButtonPressed();
+                    Keyboard.Unfocus();
                     break;
                 case EntryCell cell:
                     cell.Text = text;

@@ -310,6 +310,7 @@ namespace PosServer
         static bool InRange(DateTime value, DateTime from, DateTime to) =>
             (from <= DateTime.MinValue || value >= from) && (to >= DateTime.MaxValue || to <= DateTime.MinValue || value <= to);
 
+        /// <summary>A query flag: 0 = all, 1 = those with the value, 2 = those without (THFlag: 1 = sales, 2 = returns).</summary>
         static bool Flag(int filter, bool value) => filter == 1 ? value : filter == 2 ? !value : true;
 
         /// <summary>The store's sales bills matching the filter, newest first, one page.</summary>
@@ -328,7 +329,7 @@ namespace PosServer
                 && Flag(q.IsCheck, !string.IsNullOrEmpty(Str(b["Checker"])))
                 && Flag(q.IsVoid, !string.IsNullOrEmpty(Str(b["Voider"])))
                 && Flag(q.IsPrint, Dec(b["PrintCount"]) > 0)
-                && Flag(q.THFlag, Bool(b["isTF"]))
+                && Flag(q.THFlag, !Bool(b["isTF"]))
                 && (q.XSMoneyFrom == 0 && q.XSMoneyTo == 0
                     || Dec(b["TotalMoney"]) >= q.XSMoneyFrom && (q.XSMoneyTo == 0 || Dec(b["TotalMoney"]) <= q.XSMoneyTo))
                 && (q.PID == Guid.Empty || Gid(b["PID"]) == q.PID)
