@@ -393,10 +393,10 @@ namespace AndroidHost
 
         // ---- type ---------------------------------------------------------------------------
 
-        /// <summary>Types the text into the entry, editor or search bar, then presses the keyboard's enter key.</summary>
+        /// <summary>Types the text into the entry, editor or search bar, then presses the keyboard's enter key; or picks the date of a date picker.</summary>
         public static string Type(string name, string text)
         {
-            var found = Find(name, e => e is Entry || e is Editor || e is SearchBar || e is EntryCell);
+            var found = Find(name, e => e is Entry || e is Editor || e is SearchBar || e is EntryCell || e is DatePicker);
             if (found == null)
                 return "no entry \"" + name + "\" on screen";
             if (!Enabled(found.Element))
@@ -425,6 +425,13 @@ namespace AndroidHost
                 case EntryCell cell:
                     cell.Text = text;
                     cell.SendCompleted();
+                    break;
+                case DatePicker date:
+                    // the date dialog: a day picked and confirmed (text as yyyy-MM-dd or as the picker shows it)
+                    if (!DateTime.TryParseExact(text, new[] { "yyyy-MM-dd", string.IsNullOrEmpty(date.Format) ? "d" : date.Format },
+                            System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var day))
+                        return "a date is typed as yyyy-MM-dd";
+                    date.Date = day;
                     break;
             }
             return null;

@@ -152,8 +152,11 @@ namespace lanreren.Tests
             Assert.Equal(20, Rows(screen, "list lv_Bills").Count);
             Assert.Contains("label: 加载更多", screen);
 
+            // sales only, to a day picked again as today
             Send("tap [filter]");
             Send("pick pk_thflag 1");
+            Send("type dp_billdate_to " + DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"));
+            Send("type dp_billdate_to " + DateTime.Today.ToString("yyyy-MM-dd"));
             var listed = string.Join("\n", Rows(Send("tap 搜索"), "list lv_Bills"));
             Assert.Contains(sale, listed);
             Assert.DoesNotContain(back, listed);
@@ -164,6 +167,14 @@ namespace lanreren.Tests
             Assert.Contains(back + " | 会员号: | 单据日期:", listed);
             Assert.Contains("| 退货 | 审核", listed);
             Assert.DoesNotContain(sale, listed);
+
+            // a cashier without bills here; an empty search then lists every bill again
+            Send("tap [filter]");
+            Send("pick pk_posoper 0");
+            Assert.Contains("label lbl_nodata: 未搜索到数据", Send("tap 搜索"));
+            listed = string.Join("\n", Rows(Send("type 输入单据号快速搜索 "), "list lv_Bills"));
+            Assert.Contains(sale, listed);
+            Assert.Contains(back, listed);
         }
 
         [Fact]

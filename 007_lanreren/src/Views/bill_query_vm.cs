@@ -201,6 +201,10 @@ namespace lanreren.Views
             try
             {
 
+                // The date picker keeps only the day it shows; the range runs to the end of that
+                // day, as the list's own default (23:59:59) does.
+                QueryParams.BillDateTo = QueryParams.BillDateTo.Date.AddDays(1).AddSeconds(-1);
+
                 //开单机
                 if (SelectPU != null)
                 {

@@ -340,6 +340,7 @@ namespace lanreren.Views
             QueryParams.Defined9 = "";
             QueryParams.DepID = Guid.Empty;
             QueryParams.IOUID = Guid.Empty;
+            QueryParams.PID = Guid.Empty;
             QueryParams.IsCheck = 0;
             QueryParams.IsPrint = 0;
             QueryParams.IsVoid = 0;
