@@ -182,8 +182,9 @@ namespace lanreren.Tests
         {
             LogIn();
             var code = Sell(("1003", 2), ("1002", 1));
+            Send("tap tab:开单");
             Send("tap tab:单据");
-            Send("pick lv_Bills 0");
+            Assert.Contains("label: " + code, Send("pick lv_Bills 0"));
 
             var screen = Send("tap toolbar:退货");
             Assert.Contains("tabs: 首页  [开单]  库存  单据  我的", screen);
