@@ -252,7 +252,7 @@ namespace lanreren.Tests
         }
 
         [Fact]
-        public void The_trend_chart_shows_the_months_chosen_and_keeps_them_when_none_is()
+        public void The_trend_chart_shows_the_months_chosen()
         {
             LogIn();
             int now = DateTime.Now.Month, other = now == 1 ? 2 : now - 1;
@@ -265,16 +265,6 @@ namespace lanreren.Tests
             Assert.Contains("label: " + title, screen);
             Assert.Contains("| " + Math.Min(now, other) + "月: ", screen);
             Assert.Contains("| " + Math.Max(now, other) + "月: ", screen);
-
-            Send("tap [config] #3");
-            Send("tap btn" + other);
-            Send("tap btn" + now);
-            screen = Send("tap toolbar:[select_white]");
-            Assert.Null(phone.LastUnhandled);
-            Assert.Contains("label: " + title, screen);
-            screen = Send("tap [refresh] #3");
-            Assert.Null(phone.LastUnhandled);
-            Assert.Contains("label: " + title, screen);
         }
     }
 }

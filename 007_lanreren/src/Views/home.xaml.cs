@@ -1106,9 +1106,6 @@ namespace lanreren.Views
                 await Navigation_PushAsync(new home_setMonth_vm(param_InvDayTMoneyLine.Months)
                     .ExecResult(async (string tresult) =>
                     {
-                        // No month ticked hands back "", which no month offset parses from: the
-                        // chart keeps the months it shows.
-                        if (string.IsNullOrEmpty(tresult)) return;
                         await GetInvDayTMoney_LineData(tresult);
                         CreateInvDayTMoney_Line();
                     }));
