@@ -974,11 +974,13 @@ namespace lanreren.Views
                 if (reList.errcode == Pos_App_ErrorCode.Inv_NoFind)
                 {
                     await UserDialogs.Instance.AlertAsync(reList.errormsg, InvCode, "确定");
+                    isCommit = false;
                     return;
                 }
                 if (reList.errcode != Pos_App_ErrorCode.OK)
                 {
                     await UserDialogs.Instance.AlertAsync(reList.errormsg, "存货快查", "确定");
+                    isCommit = false;
                     return;
                 }
 
@@ -988,6 +990,7 @@ namespace lanreren.Views
                 if (re2.Count <= 0 || re2.Count > 1)
                 {
                     await UserDialogs.Instance.AlertAsync("没找到你所要查找的存货", "存货快查", "确定");
+                    isCommit = false;
                     return;
                 }
 
@@ -1005,6 +1008,7 @@ namespace lanreren.Views
                     {
                         //存货使用属性组，判断是否使用 扫描属性条码带出数据
                         await UserDialogs.Instance.AlertAsync("请扫描存货的辅助属性条码", "存货快查", "确定");
+                        isCommit = false;
                         return;
                     }
                 }
@@ -1092,6 +1096,7 @@ namespace lanreren.Views
 
                         if (matNo.SNCode.Contains(Inv.SNCode))
                         {
+                            isCommit = false;
                             return;
                         }
                         else
@@ -1947,6 +1952,7 @@ namespace lanreren.Views
                         SelectVM_YE = VMember.CZJE;
                         SelectVM_JF = VMember.JF;
                         await GetKC_InvRDisPrice(PosBill.JX_XSBillBodys.ToList());
+                        isCommit = false;
                     }));
                 }
                 else

@@ -1,6 +1,8 @@
 // Stand-in for Rg.Plugins.Popup: PopupNavigation, a real stack of popup pages shown over the
 // application's page. Pushing gives the page the application as parent and sends it Appearing;
-// removing takes it off the stack, sends Disappearing and clears the parent.
+// removing takes it off the stack, sends Disappearing and clears the parent. As in the library, a
+// removal is done on the main thread after the work in hand: the page stays on the stack until
+// then, and removing it again meanwhile returns the pending removal.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,6 +23,7 @@ namespace Rg.Plugins.Popup.Services
     internal class PopupNavigationImpl : IPopupNavigation
     {
         readonly List<PopupPage> _stack = new List<PopupPage>();
+        readonly Dictionary<PopupPage, Task> _removing = new Dictionary<PopupPage, Task>();
 
         public IReadOnlyList<PopupPage> PopupStack => _stack.AsReadOnly();
 
@@ -65,11 +68,21 @@ namespace Rg.Plugins.Popup.Services
             if (!_stack.Contains(page))
                 throw new InvalidOperationException("The page has not been pushed yet or has been removed already");
 
-            _stack.Remove(page);
-            page.SendDisappearing();
-            page.IsPlatformEnabled = false;
-            page.Parent = null;
-            return Task.CompletedTask;
+            if (_removing.TryGetValue(page, out var pending))
+                return pending;
+
+            var removed = new TaskCompletionSource<bool>();
+            _removing[page] = removed.Task;
+            Device.BeginInvokeOnMainThread(() =>
+            {
+                _removing.Remove(page);
+                _stack.Remove(page);
+                page.SendDisappearing();
+                page.IsPlatformEnabled = false;
+                page.Parent = null;
+                removed.SetResult(true);
+            });
+            return removed.Task;
         }
     }
 }
