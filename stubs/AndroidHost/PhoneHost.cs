@@ -3,7 +3,7 @@
 // main thread's looper (the UI thread), and has the launcher start the launcher activity; from
 // there the app runs as on a phone (the launcher activity starts MainActivity, which loads the
 // Forms App). Commands stand in for the screen and the finger (show, tap, type, pick, answer),
-// the devices (scan, finger, gesture) and the keys (back, quit). After each command the host waits
+// the devices (scan, photo, finger, gesture) and the keys (back, quit). After each command the host waits
 // until the UI thread is idle and shows the screen. The printers' output, toasts, alerts and the
 // loading mask appear on standard output and on the screen.
 using System;
@@ -292,6 +292,10 @@ namespace AndroidHost
                         return null;
                     ZXing.Mobile.Camera.See(rest);
                     return null;
+                case "photo":
+                    // The camera or the photo picker hands over this file next (none named = cancelled).
+                    Plugin.Media.CrossMedia.Current.PickedFile = rest.Length == 0 ? null : Path.GetFullPath(rest);
+                    return null;
                 case "finger":
                     if (rest != "ok" && rest != "fail")
                         return "usage: finger ok|fail";
@@ -310,7 +314,7 @@ namespace AndroidHost
                     Quit();
                     return null;
                 case "help":
-                    return "commands: show | tap <name or text> | type <name> <text> | pick <list> <row> | answer <button or text> | scan <code> | finger ok|fail | gesture <pattern> | back | quit";
+                    return "commands: show | tap <name or text> | type <name> <text> | pick <list> <row> | answer <button or text> | scan <code> | photo <file> | finger ok|fail | gesture <pattern> | back | quit";
                 default:
                     return "unknown command \"" + command + "\" (help lists them)";
             }

@@ -44,6 +44,8 @@ namespace AndroidHost
                     return cell.Text == what;
                 case SwitchCell cell:
                     return cell.Text == what;
+                case EntryCell cell:
+                    return cell.Label == what || cell.Placeholder == what;
                 case Entry entry:
                     return entry.Placeholder == what;
                 case Editor editor:

@@ -115,15 +115,17 @@ namespace PosServer
             return Ok("no");
         }
 
-        /// <summary>isLogin: opens a session and answers its ConnID; otherwise ends the named session (or the caller's).</summary>
+        /// <summary>isLogin: opens a session (ending the user's other one in the tenant) and answers its ConnID; otherwise ends the named session (or the caller's).</summary>
         public Pos_App_ReInfo SetConnInfo(LoginConnUserInfo_Params param)
         {
             var s = Auth(param);
             var user = s.User;
             if (param.isLogin)
             {
+                // One session per user and tenant: a new login takes over the one held elsewhere.
                 Connections.RemoveAll(c => c.UserID == user.UserID &&
-                    ((!string.IsNullOrEmpty(param.ConnID) && c.ConnID == param.ConnID) ||
+                    (c.TenantID == s.Tenant.TenantID ||
+                     (!string.IsNullOrEmpty(param.ConnID) && c.ConnID == param.ConnID) ||
                      (!string.IsNullOrEmpty(param.DevID) && c.DevID == param.DevID) ||
                      (param.DelConnTenantID != 0 && c.TenantID == param.DelConnTenantID && c.DevID == param.DevID)));
                 var others = Connections.Where(c => c.UserID != user.UserID && c.TenantID == s.Tenant.TenantID)

@@ -220,6 +220,7 @@ namespace lanreren.Views
                 this.VTName = VM.VTName;
                 this.VMCode = VM.VMCode;
                 this.CarCode = VM.CarCode;
+                this.MPhone = VM.MPhone;
                 this.JF = VM.JF;
                 this.VMName = VM.VMName;
                 this.CZJE = VM.CZJE;

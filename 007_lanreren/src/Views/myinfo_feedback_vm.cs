@@ -7,6 +7,9 @@ using Newtonsoft.Json;
 using ReactiveUI.Fody.Helpers;
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using welmerio;
+using welmerio.PosService;
 
 namespace lanreren.Views
 {
@@ -76,9 +79,36 @@ namespace lanreren.Views
             // given feedback yet.
             UserDialogs.Instance.Alert("您还未反馈过！", "提示", "确定");
         }
-        private void SaveFeedBacks()
+        /// <summary>
+        /// Sends the feedback to the server: the type as ObjectCode, the content as Pos_Bill, the
+        /// name and contact as infos. The server's message is shown when it refuses it.
+        /// </summary>
+        private async void SaveFeedBacks()
         {
+            try
+            {
+                UserDialogs.Instance.ShowLoading("正在提交");
+                SavePosBill_Params _p = new SavePosBill_Params();
+                modstd.SetBaseParam(_p);
+                _p.ObjectCode = FBSystem;
+                _p.Pos_Bill = FBContext;
+                _p.infos = new ObservableCollection<string> { "姓名：" + FBName, "联系方式：" + FBLX };
 
+                var _ret = await new ServerOper().SaveFeedBack(_p);
+                UserDialogs.Instance.HideLoading();
+                if (_ret.errcode != Pos_App_ErrorCode.OK)
+                {
+                    await UserDialogs.Instance.AlertAsync(_ret.errormsg, "错误提示");
+                    return;
+                }
+                await UserDialogs.Instance.AlertAsync("感谢您的反馈！", "提示");
+                await Navigation_PopAsync();
+            }
+            catch (Exception ex)
+            {
+                UserDialogs.Instance.HideLoading();
+                await UserDialogs.Instance.AlertAsync(ex.Message, "错误提示");
+            }
         }
 
         private void ChangeFBSystem()

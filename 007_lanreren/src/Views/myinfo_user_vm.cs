@@ -78,10 +78,11 @@ namespace lanreren.Views
                 img_photo = ImageSource.FromUri(new Uri(Global.brinobex_url + "/Images/default_user.jpg"));
             else
             {
-                // Both the bound property and the named Image control get the photo URI. Photo is
-                // added straight after brinobex_url, so it is expected to start with a slash.
+                // The bound property gets the photo URI and the named Image control stays bound to
+                // it (a Source set on the control directly would end its binding, so a later upload
+                // or clearing would not show). Photo is added straight after brinobex_url.
                 img_photo = ImageSource.FromUri(new Uri(Global.brinobex_url + Global.AccountInfo.Photo));
-                ((Image)viewPage.FindByName("img_photo")).Source = ImageSource.FromUri(new Uri(Global.brinobex_url + Global.AccountInfo.Photo));
+                ((Image)viewPage.FindByName("img_photo")).SetBinding(Image.SourceProperty, nameof(img_photo));
             }
 
             isYZ_SS = Global.isYZ_SS;

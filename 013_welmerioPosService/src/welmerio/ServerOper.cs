@@ -449,6 +449,13 @@ namespace welmerio
             return await Task<Pos_App_ReInfo>.Factory.FromAsync(operS.BeginSaveErrorMsg, operS.EndSaveErrorMsg, param, null);
         }
         /// <summary>
+        /// 保存意见反馈
+        /// </summary>
+        public async Task<Pos_App_ReInfo> SaveFeedBack(SavePosBill_Params param)
+        {
+            return await Task<Pos_App_ReInfo>.Factory.FromAsync(operS.BeginSaveFeedBack, operS.EndSaveFeedBack, param, null);
+        }
+        /// <summary>
         /// 上传门店照片
         /// </summary>
         public async Task<Pos_App_ReInfo> UpdatePhoto(Param_UpdatePhoto param)
