@@ -997,6 +997,7 @@ namespace lanreren.Views
                 // After saving a draft, the sheet is reset to a new bill. The draft is the only
                 // copy of those rows until it is reopened.
                 await NewBill();
+                new DataOper().DelTempBill(Global.AccountInfo.UserID, Global.AccountInfo.SID, 92, true);
             }
             catch (Exception ex)
             {
@@ -1315,6 +1316,7 @@ UserDialogs.Instance.PromptAsync("请输入单价", "修改单价", "确定", "�
                             // runs before that.
                             InvTypeCount = PDBill.KC_PDBillBodys.Count();
                             InvCount = PDBill.KC_PDBillBodys.Select(s => s.F_Quantity).Sum();
+                            SaveTemp_BeforeAdd();
                         }
                     }));
 
@@ -1353,6 +1355,10 @@ UserDialogs.Instance.PromptAsync("请输入折扣", "修改折扣", "确定", "�
                 {
                     PDBill.KC_PDBillBodys.Remove((KC_PDBillBody_Pos)listview_SelectedItem);
                     listview_SelectedItem = null;
+                    InvTypeCount = PDBill.KC_PDBillBodys.Count();
+                    InvCount = PDBill.KC_PDBillBodys.Select(s => s.F_Quantity).Sum();
+                    IsShowNoData = (PDBill.KC_PDBillBodys.Count == 0);
+                    SaveTemp_BeforeAdd();
                 }
             }
             catch (Exception ex)
@@ -1367,6 +1373,7 @@ UserDialogs.Instance.PromptAsync("请输入折扣", "修改折扣", "确定", "�
                 // Deleting all rows means replacing the bill with a new one from the server. The
                 // old BillID is dropped.
                 await NewBill();
+                new DataOper().DelTempBill(Global.AccountInfo.UserID, Global.AccountInfo.SID, 92, true);
             }
 
         }
