@@ -26,6 +26,21 @@ namespace lanreren.Tests
             phone.Quit();
         }
 
+        /// <summary>
+        /// The screen once it shows the text: a page the app opens after a server call that starts
+        /// on a background thread may come a moment after the UI thread went quiet.
+        /// </summary>
+        protected string ScreenShowing(string text)
+        {
+            var screen = phone.Screen();
+            for (var deadline = DateTime.UtcNow.AddSeconds(15); !screen.Contains(text) && DateTime.UtcNow < deadline; screen = phone.Screen())
+            {
+                System.Threading.Thread.Sleep(200);
+                phone.WaitIdle();
+            }
+            return screen;
+        }
+
         /// <summary>Logs in with a seeded user, whose earlier sessions (other tests' phones) the server has ended.</summary>
         protected string LogIn(string user = "clerk", string password = "123456")
         {

@@ -159,7 +159,7 @@ namespace lanreren.Tests
             ScanByCamera("1001");
             ScanByCamera("1003");
             PickWithQuantity("1002", 2);
-            Assert.Contains("商品总数量：4", phone.Screen());
+            Assert.Contains("商品总数量：4", ScreenShowing("商品总数量：4"));
 
             // The minus button on a quantity of one drops the line.
             var screen = phone.Send("tap [remove]");

@@ -43,7 +43,8 @@ namespace lanreren.Tests
             Assert.Contains("验证解锁 (lanreren.zwlock_page)", start);
             Assert.DoesNotContain("lb_zwinfo", start);
             Assert.Contains("label lb_ssinfo: 手势密码不对，请重新绘制", phone.Send("gesture 1236"));
-            Assert.Contains("(lanreren.Views.home_page)", phone.Send("gesture 1235"));
+            phone.Send("gesture 1235");
+            Assert.Contains("(lanreren.Views.home_page)", ScreenShowing("(lanreren.Views.home_page)"));
 
             OpenAccountPage();
             Assert.Contains("手势密码解锁 (lanreren.zwlock_page)", phone.Send("tap btn_ss"));
@@ -72,7 +73,8 @@ namespace lanreren.Tests
             // The lock now takes the new gesture only.
             Assert.Contains("(lanreren.zwlock_page)", Restart());
             Assert.Contains("手势密码不对", phone.Send("gesture 1235"));
-            Assert.Contains("(lanreren.Views.home_page)", phone.Send("gesture 357"));
+            phone.Send("gesture 357");
+            Assert.Contains("(lanreren.Views.home_page)", ScreenShowing("(lanreren.Views.home_page)"));
         }
 
         [Fact]
@@ -86,7 +88,8 @@ namespace lanreren.Tests
             Assert.Contains("label lb_zwinfo: 扫描已有指纹解锁", start);
             Assert.DoesNotContain("lb_ssinfo", start);
             Assert.Contains("label lb_zwinfo: 指纹密码不对，请重新扫描", phone.Send("finger fail"));
-            Assert.Contains("(lanreren.Views.home_page)", phone.Send("finger ok"));
+            phone.Send("finger ok");
+            Assert.Contains("(lanreren.Views.home_page)", ScreenShowing("(lanreren.Views.home_page)"));
 
             // Turning it off: leaving the check changes nothing, and the sensor is no longer read.
             OpenAccountPage();
@@ -113,7 +116,8 @@ namespace lanreren.Tests
             var start = Restart();
             Assert.Contains("lb_zwinfo", start);
             Assert.Contains("lb_ssinfo", start);
-            Assert.Contains("(lanreren.Views.home_page)", phone.Send("gesture 258"));
+            phone.Send("gesture 258");
+            Assert.Contains("(lanreren.Views.home_page)", ScreenShowing("(lanreren.Views.home_page)"));
             // The gesture opened the app; the finger that comes after reaches no page.
             Assert.Contains("nothing is waiting for a fingerprint", phone.Send("finger ok"));
             Assert.Null(phone.LastUnhandled);
