@@ -30,10 +30,10 @@ namespace lanreren.Tests
         /// The screen once it shows the text: a page the app opens after a server call that starts
         /// on a background thread may come a moment after the UI thread went quiet.
         /// </summary>
-        protected string ScreenShowing(string text)
+        protected string ScreenShowing(params string[] texts)
         {
             var screen = phone.Screen();
-            for (var deadline = DateTime.UtcNow.AddSeconds(15); !screen.Contains(text) && DateTime.UtcNow < deadline; screen = phone.Screen())
+            for (var deadline = DateTime.UtcNow.AddSeconds(15); !Array.Exists(texts, screen.Contains) && DateTime.UtcNow < deadline; screen = phone.Screen())
             {
                 System.Threading.Thread.Sleep(200);
                 phone.WaitIdle();

@@ -19,13 +19,14 @@ namespace lanreren.Tests
         {
             phone.Quit();
             phone.Start();
-            return phone.Screen();
+            return ScreenShowing("(lanreren.zwlock_page)", "(lanreren.Views.home_page)");
         }
 
         string OpenAccountPage()
         {
             phone.Send("tap tab:我的");
-            return phone.Send("tap btn_user");
+            phone.Send("tap btn_user");
+            return ScreenShowing("(lanreren.Views.myinfo_user_page)");
         }
 
         [Fact]
@@ -60,6 +61,7 @@ namespace lanreren.Tests
             LogIn();
             OpenAccountPage();
             phone.Send("tap btn_ss");
+            ScreenShowing("请绘制手势密码");
             phone.Send("gesture 1235");
             Assert.Contains("再次绘制的手势密码已上次不同，请重新绘制", phone.Send("gesture 1236"));
             Assert.Contains("switch sw_ss: on", phone.Send("gesture 1235"));
