@@ -170,7 +170,7 @@ namespace Xamarin.Forms.Platform.Android
         /// thread pool has been quiet for 100 ms, so that other background work can post its
         /// result first (a plain Task.Delay is not seen), or, as the pool is never quiet that long
         /// when something in the process polls about every 100 ms (the test host watching its
-        /// parent process does), until the UI thread has been quiet for 500 ms. Returns false on
+        /// parent process does), until the UI thread has been quiet for 1.5 s. Returns false on
         /// timeout (default 30 s).
         /// Must not be called on the UI thread.
         /// </summary>
@@ -204,7 +204,7 @@ namespace Xamarin.Forms.Platform.Android
                             if (quietFor >= 20)
                                 return true;
                         }
-                        else if (quietFor >= 100 && (now - poolQuietSince >= 100 || quietFor >= 500))
+                        else if (quietFor >= 100 && (now - poolQuietSince >= 100 || quietFor >= 1500))
                         {
                             return true;
                         }

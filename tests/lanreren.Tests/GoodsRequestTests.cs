@@ -174,7 +174,9 @@ namespace lanreren.Tests
             Assert.Contains("商品总数量：1", screen);
 
             Menu("删除全部");
-            screen = phone.Send("answer 确定");
+            phone.Send("answer 确定");
+            // 删除全部 starts a new request from the server.
+            screen = ScreenShowing("list lvbodys: 0 rows");
             Assert.Contains("list lvbodys: 0 rows", screen);
             Assert.Contains("商品种类：0", screen);
         }
