@@ -1,9 +1,14 @@
 // Stand-in for Xamarin.Forms' Android platform: lets the UI thread tell "waiting for the user"
 // from "waiting for a reply". It counts the HTTP requests in flight (e.g. the service calls) from
-// the System.Net.Http diagnostic events, so WaitIdle does not report idle while one is out.
+// the System.Net.Http diagnostic events, so WaitIdle does not report idle while one is out, and,
+// from the TPL's own events, the server calls (the WCF client's Begin/End pairs through
+// TaskFactory.FromAsync) and the thread-pool work (Task.Run) that the UI thread awaits, from the
+// await until the UI thread takes up the result: the reply's processing on a pool thread is not
+// mistaken for quiet, however long a busy machine makes it.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Diagnostics.Tracing;
 using System.Threading;
 
 namespace Xamarin.Forms.Platform.Android
@@ -13,13 +18,63 @@ namespace Xamarin.Forms.Platform.Android
         static int s_inFlight;
         static int s_started;
 
+        static AwaitListener s_awaits;
+
         public static int InFlight => Volatile.Read(ref s_inFlight);
+
+        /// <summary>Server calls and pool work awaited on the UI thread whose continuation has not run yet.</summary>
+        public static int AwaitedOnUiThread => s_awaits?.Count ?? 0;
 
         public static void Start()
         {
             if (Interlocked.Exchange(ref s_started, 1) == 1)
                 return;
             DiagnosticListener.AllListeners.Subscribe(new ListenerObserver());
+            s_awaits = new AwaitListener();
+        }
+
+        class AwaitListener : EventListener
+        {
+            // tasks that finish by themselves (a server call, pool work), while they run
+            readonly HashSet<int> running = new HashSet<int>();
+            // those of them the UI thread awaits, until its continuation runs
+            readonly HashSet<int> awaited = new HashSet<int>();
+
+            public int Count
+            {
+                get { lock (running) return awaited.Count; }
+            }
+
+            protected override void OnEventSourceCreated(EventSource source)
+            {
+                if (source.Name == "System.Threading.Tasks.TplEventSource")
+                    EnableEvents(source, EventLevel.Verbose, (EventKeywords)(0x2 | 0x8)); // Tasks, AsyncCausalityOperation
+            }
+
+            protected override void OnEventWritten(EventWrittenEventArgs e)
+            {
+                lock (running)
+                {
+                    switch (e.EventName)
+                    {
+                        case "TraceOperationBegin":
+                            var name = (string)e.Payload[1];
+                            if (name.StartsWith("TaskFactory.FromAsync") || name.StartsWith("Task: ") || name == "Task.Unwrap")
+                                running.Add((int)e.Payload[0]);
+                            break;
+                        case "TraceOperationEnd":
+                            running.Remove((int)e.Payload[0]);
+                            break;
+                        case "TaskWaitBegin": // an await (behaviour 2), not a blocking wait
+                            if (UiThread.IsUiThread && Convert.ToInt32(e.Payload[3]) == 2 && running.Contains((int)e.Payload[2]))
+                                awaited.Add((int)e.Payload[2]);
+                            break;
+                        case "TaskWaitEnd":
+                            awaited.Remove((int)e.Payload[2]);
+                            break;
+                    }
+                }
+            }
         }
 
         class ListenerObserver : IObserver<DiagnosticListener>

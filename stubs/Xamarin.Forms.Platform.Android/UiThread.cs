@@ -165,7 +165,7 @@ namespace Xamarin.Forms.Platform.Android
 
         /// <summary>
         /// Waits until the UI thread is idle: nothing queued, nothing running, no timer due, no
-        /// HTTP request in flight, and no new work for a short quiet time (20 ms). While async void
+        /// HTTP request in flight, no server call or pool work it awaits, and no new work for a short quiet time (20 ms). While async void
         /// methods are still pending and no dialog waits for an answer, it also waits until the
         /// thread pool has been quiet for 100 ms, so that other background work can post its
         /// result first (a plain Task.Delay is not seen), or, as the pool is never quiet that long
@@ -195,7 +195,7 @@ namespace Xamarin.Forms.Platform.Android
                         poolCount = pool;
                         poolQuietSince = now;
                     }
-                    bool quietQueue = s_queue.Count == 0 && !s_busy && !TimerDue(now) && HttpRequestWatch.InFlight == 0;
+                    bool quietQueue = s_queue.Count == 0 && !s_busy && !TimerDue(now) && HttpRequestWatch.InFlight == 0 && HttpRequestWatch.AwaitedOnUiThread == 0;
                     if (quietQueue)
                     {
                         long quietFor = now - s_lastActivity;

@@ -27,21 +27,33 @@ namespace lanreren.Tests
         }
 
         /// <summary>
-        /// The screen once it shows the text: a page the app opens after a server call that starts
-        /// on a background thread may come a moment after the UI thread went quiet.
+        /// Waits until the condition holds (work the app started in the background: a print job, a
+        /// server record), bounded generously for a loaded machine; returns whether it holds.
         /// </summary>
+        protected static bool Eventually(Func<bool> condition)
+        {
+            for (var deadline = DateTime.UtcNow.AddMinutes(1); !condition() && DateTime.UtcNow < deadline; )
+                System.Threading.Thread.Sleep(100);
+            return condition();
+        }
+
+        /// <summary>The screen once it shows one of the texts (a page or rows the app fills from a background task).</summary>
         protected string ScreenShowing(params string[] texts)
         {
             var screen = phone.Screen();
-            for (var deadline = DateTime.UtcNow.AddSeconds(15); !Array.Exists(texts, screen.Contains) && DateTime.UtcNow < deadline; screen = phone.Screen())
+            Eventually(() =>
             {
-                System.Threading.Thread.Sleep(200);
                 phone.WaitIdle();
-            }
+                return Array.Exists(texts, (screen = phone.Screen()).Contains);
+            });
             return screen;
         }
 
-        /// <summary>Logs in with a seeded user, whose earlier sessions (other tests' phones) the server has ended.</summary>
+        /// <summary>
+        /// Logs in with a seeded user, whose earlier sessions (other tests' phones) the server has
+        /// ended; returns the screen the login leads to (the main page with its tabs, or the list
+        /// of stores or tenants to choose from).
+        /// </summary>
         protected string LogIn(string user = "clerk", string password = "123456")
         {
             var backend = PosBackend.Server.Backend;
@@ -49,7 +61,8 @@ namespace lanreren.Tests
                 backend.Connections.RemoveAll(c => c.UserID == backend.FindUser(user).UserID);
             phone.Send("type tb_usercode " + user);
             phone.Send("type tb_pwd " + password);
-            return phone.Send("tap 登 录");
+            phone.Send("tap 登 录");
+            return ScreenShowing("tabs: [", "(lanreren.Views.select_");
         }
     }
 }

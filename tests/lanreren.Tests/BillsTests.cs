@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using norsatro;
@@ -122,8 +121,7 @@ namespace lanreren.Tests
             Assert.Contains("label: 销售金额:\n  label: 7.50", screen.Replace("\r", ""));
 
             Send("tap toolbar:打印");
-            for (int i = 0; i < 50 && phone.Printed.Count == 0; i++)
-                Thread.Sleep(100);
+            Assert.True(Eventually(() => phone.Printed.Count > 0));
             var receipt = Assert.Single(phone.Printed);
             Assert.Contains("单号：" + code, receipt);
             Assert.Contains("应收金额：7.50", receipt);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using System.Threading;
 using Android.Bluetooth;
 using Android.Emulator;
 using Plugin.Permissions;
@@ -34,8 +33,7 @@ namespace lanreren.Tests
         /// <summary>Waits until the printers have printed more than <paramref name="before"/> jobs.</summary>
         IReadOnlyList<string> PrintedAfter(int before)
         {
-            for (int i = 0; i < 100 && phone.Printed.Count <= before; i++)
-                Thread.Sleep(100);
+            Assert.True(Eventually(() => phone.Printed.Count > before));
             return phone.Printed.Skip(before).ToList();
         }
 
@@ -110,8 +108,7 @@ namespace lanreren.Tests
                 new BTData { btType = BTData_BTType.text, text = "合计：5.00", fontSize = BTData_FontSize.Lager, textAlign = BTData_TextAlign.Right, LineHeight = 200 },
             };
             phone.RunOnMainThread(() => new PrintTool(Printer.Address).Print(lines, () => { }, 1));
-            for (int i = 0; i < 50 && Printer.Jobs.Count == jobs; i++)
-                Thread.Sleep(100);
+            Assert.True(Eventually(() => Printer.Jobs.Count > jobs));
 
             var gbk = Encoding.GetEncoding("GBK");
             var expected = new List<byte> { 27, 64 };
@@ -128,8 +125,7 @@ namespace lanreren.Tests
             lines.Insert(1, new BTData { btType = BTData_BTType.image, ImageSource = Environment.GetEnvironmentVariable("POS_IMAGE_URL") + "Images/default_user.jpg", imgAlign = BTData_ImageAlign.Center, imgWidth = 50, imgHeight = 20, LineHeight = 70 });
             lines[2] = lines[0];
             phone.RunOnMainThread(() => new PrintTool(Printer.Address).Print(lines.Take(3).ToList(), () => { }, 1));
-            for (int i = 0; i < 50 && Printer.Jobs.Count == jobs; i++)
-                Thread.Sleep(100);
+            Assert.True(Eventually(() => Printer.Jobs.Count > jobs));
             var withPicture = Printer.Jobs.Skip(jobs).Single();
             Assert.Equal(new[] { "总店", "[图片 360x48]", "总店", "", "" }, AndroidHost.EscPos.Decode(withPicture));
             int afterPicture = Enumerable.Range(0, withPicture.Length - 4).Last(i => withPicture.Skip(i).Take(4).SequenceEqual(new byte[] { 29, 76, 31, 0 })) + 4;
@@ -139,8 +135,7 @@ namespace lanreren.Tests
             jobs = Printer.Jobs.Count;
             var many = Enumerable.Range(1, 300).Select(n => new BTData { btType = BTData_BTType.text, text = "第" + n + "行", fontSize = BTData_FontSize.Nomal, textAlign = BTData_TextAlign.Left, LineHeight = 70 }).ToList();
             phone.RunOnMainThread(() => new PrintTool(Printer.Address).Print(many, () => { }, 2));
-            for (int i = 0; i < 100 && Printer.Jobs.Count == jobs; i++)
-                Thread.Sleep(100);
+            Assert.True(Eventually(() => Printer.Jobs.Count > jobs));
             var printed = AndroidHost.EscPos.Decode(Printer.Jobs.Skip(jobs).Single());
             Assert.Equal(many.Select(l => l.text).Concat(new[] { "", "" }), printed);
         }
@@ -178,7 +173,7 @@ namespace lanreren.Tests
             {
                 BluetoothAdapter.DefaultAdapter.IsEnabled = true;
             }
-            Thread.Sleep(500);
+            Assert.False(Printer.IsConnected);
             Assert.Equal(before, phone.Printed.Count);
         }
 
@@ -191,11 +186,12 @@ namespace lanreren.Tests
             var other = BluetoothAdapter.DefaultAdapter.GetRemoteDevice(Printer.Address)
                 .CreateRfcommSocketToServiceRecord(Java.Util.UUID.FromString(BluetoothPrinter.SerialPortServiceUuid));
             other.Connect();
+            int refused = Printer.Refused;
             string missed;
             try
             {
                 missed = SellForCash("1002");
-                Thread.Sleep(1000);
+                Assert.True(Eventually(() => Printer.Refused > refused));
             }
             finally
             {

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Threading;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -297,9 +296,7 @@ namespace lanreren.Tests
                 // The customer never pays: the wallet service closes the order, which ends the app's polling.
                 if (order != null)
                     lock (Backend.Sync) order.Closed = true;
-                var deadline = DateTime.UtcNow.AddSeconds(10);
-                while (!phone.Screen().Contains("订单不存在") && DateTime.UtcNow < deadline)
-                    Thread.Sleep(200);
+                ScreenShowing("订单不存在");
             }
             Assert.Contains("订单不存在", phone.Send("show"));
             Assert.Contains("label: 已收：1.00 元", phone.Send("answer 确定"));

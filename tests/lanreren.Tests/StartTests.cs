@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using System.Threading;
 using AndroidHost;
 using Java.Interop;
 using Xunit;
@@ -84,10 +83,7 @@ namespace lanreren.Tests
             phone.RunOnMainThread(() => throw new InvalidOperationException(marker));
 
             Assert.True(phone.LastUnhandled?.Handled);
-            var deadline = DateTime.UtcNow.AddSeconds(10);
-            while (!PosBackend.Server.Backend.LogsOf("error").Any(l => (l.Text ?? "").Contains(marker)) && DateTime.UtcNow < deadline)
-                Thread.Sleep(100);
-            Assert.Contains(PosBackend.Server.Backend.LogsOf("error"), l => (l.Text ?? "").Contains(marker));
+            Assert.True(Eventually(() => PosBackend.Server.Backend.LogsOf("error").Any(l => (l.Text ?? "").Contains(marker))));
             Assert.True(phone.IsRunning);
         }
     }

@@ -261,9 +261,9 @@ namespace lanreren.Tests
             Assert.Contains("商品种类：0", phone.Send("answer 确定"));
             // The saved rows are the draft's now, not the sheet in progress.
             phone.Send("back");
-            phone.Send("tap 库存盘点");
-            System.Threading.Thread.Sleep(300);
-            Assert.Empty(Rows(phone.Send("show"), "lvbodys"));
+            // nothing is left in the autosave slot (92) for the next opening to read back
+            Assert.Null(new norsatro.DataOper().GetTempBillByType(renvilix.Global.AccountInfo.UserID, renvilix.Global.AccountInfo.SID, 92));
+            Assert.Empty(Rows(phone.Send("tap 库存盘点"), "lvbodys"));
 
             phone.Send("tap toolbar:[more_point]");
             Assert.Contains("dialog actionsheet \"选择草稿\" [薯片草稿 | 关闭]", phone.Send("tap 草稿记录"));
@@ -273,9 +273,8 @@ namespace lanreren.Tests
             // A change is kept as the sheet in progress; leaving and coming back brings it back.
             phone.Send("tap [add]");
             phone.Send("back");
-            screen = phone.Send("tap 库存盘点");
-            for (int i = 0; i < 20 && !screen.Contains("薯片 | 1003"); i++)
-                screen = phone.Send("show"); // the sheet is read back on a background task
+            phone.Send("tap 库存盘点");
+            screen = ScreenShowing("薯片 | 1003"); // the sheet is read back on a background task
             Assert.Contains(Rows(screen, "lvbodys"), r => r.Contains("薯片 | 1003") && r.Contains("| 2.00 |"));
         }
     }

@@ -19,6 +19,7 @@ namespace Android.Emulator
 		readonly object gate = new object ();
 		readonly List<byte[]> jobs = new List<byte[]> ();
 		MemoryStream current;
+		int refused;
 
 		BluetoothPrinter (string name, string address)
 		{
@@ -49,6 +50,14 @@ namespace Android.Emulator
 			}
 		}
 
+		/// <summary>Connections refused because another one held the printer.</summary>
+		public int Refused {
+			get {
+				lock (gate)
+					return refused;
+			}
+		}
+
 		/// <summary>Every finished job, oldest first.</summary>
 		public IReadOnlyList<byte[]> Jobs {
 			get {
@@ -63,8 +72,10 @@ namespace Android.Emulator
 		internal void Connect ()
 		{
 			lock (gate) {
-				if (current != null)
+				if (current != null) {
+					refused++;
 					throw new Java.IO.IOException ("read failed, socket might closed or timeout, read ret: -1");
+				}
 				current = new MemoryStream ();
 			}
 		}
