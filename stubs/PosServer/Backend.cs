@@ -201,8 +201,9 @@ namespace PosServer
         static string Token() => Guid.NewGuid().ToString("N");
 
         /// <summary>
-        /// Checks the caller's base fields: a known user with the token it got at login, a tenant
-        /// the user may use, and (checkConn) a device session that still exists.
+        /// Checks the caller's base fields: a known user with the token it got at login (the trial
+        /// account has none), a tenant the user may use, and (checkConn) a device session that
+        /// still exists.
         /// </summary>
         internal Session Auth(Param_Base p, bool checkConn = false)
         {
@@ -210,7 +211,7 @@ namespace PosServer
             var user = Users.FirstOrDefault(u => u.UserID == p.UserID);
             if (user == null) throw new PosError(Pos_App_ErrorCode.User_NoFind, "用户不存在");
             if (user.Locked) throw new PosError(Pos_App_ErrorCode.Lock_User, "用户已被锁定");
-            if (string.IsNullOrEmpty(user.App_Token) || p.App_Token != user.App_Token)
+            if (!user.Trial && (string.IsNullOrEmpty(user.App_Token) || p.App_Token != user.App_Token))
                 throw new PosError(Pos_App_ErrorCode.Token_Error, "登录已失效，请重新登录");
             var tenant = TenantsOf(user).FirstOrDefault(t => t.TenantID == p.TenantID);
             if (tenant == null) throw new PosError(Pos_App_ErrorCode.Tenant_NoFind, "没有该帐套的权限");

@@ -50,6 +50,8 @@ namespace PosServer
         public string Photo { get; set; }
         public List<Guid> Stores { get; set; } = new List<Guid>();
         public bool Locked { get; set; }
+        /// <summary>The trial account (快速体验): the app builds it on the phone without logging in, so its calls carry no token.</summary>
+        public bool Trial { get; set; }
         public string App_Token { get; set; }
         /// <summary>When (and from which device) the user logged in, oldest first.</summary>
         public List<string> LoginHistory { get; set; } = new List<string>();

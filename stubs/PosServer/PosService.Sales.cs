@@ -437,8 +437,9 @@ namespace PosServer
         static PosInfo_NetPay_Result Waiting(string zfType) => new PosInfo_NetPay_Result
         {
             HasError = true,
-            SuccessMsg = zfType == "alipay" ? "10003" : "USERPAYING",
-            ErrorMsg = "等待用户付款",
+            SuccessMsg = zfType == "alipay" ? "10003" : zfType == "sqb" ? "" : "USERPAYING",
+            // 收钱吧 tells the order's state in ErrorMsg
+            ErrorMsg = zfType == "sqb" ? "CREATED" : "等待用户付款",
         };
 
         static PosInfo_NetPay_Result PaidResult(string zfType) => new PosInfo_NetPay_Result
@@ -490,6 +491,9 @@ namespace PosServer
         {
             string zf = info?.ZFType ?? "";
             var order = info == null ? null : NetPayOrders.LastOrDefault(o => o.OrderNo == info.BillCode && o.ZFType == zf && !o.Closed);
+            if (order == null && zf == "sqb")
+                // 收钱吧: an order cancelled, or one not registered yet (the app submits it in the background)
+                return PayFailed(zf, NetPayOrders.Any(o => o.OrderNo == info.BillCode && o.ZFType == zf) ? "PAY_CANCELED" : "UPAY_ORDER_NOT_EXISTS");
             if (order == null) return PayFailed(zf, "订单不存在");
             return order.Paid ? PaidResult(zf) : Waiting(zf);
         }

@@ -331,10 +331,16 @@ namespace PosServer
 
             // The counted quantities become the stock (summed per item, group and batch).
             var now = DateTime.Now;
-            var counts = lines.GroupBy(l => (inv: l.item.InvID, pg: Gid(l.body["InvPGID"]), pc: Gid(l.body["PCID"])));
+            var counts = lines.GroupBy(l => (inv: l.item.InvID, pg: Gid(l.body["InvPGID"]), pc: Gid(l.body["PCID"]))).ToList();
             foreach (var g in counts)
             {
                 decimal counted = g.Sum(l => Dec(l.body["F_Quantity"]));
+                // A line without a batch, of an item kept in batches (a scanned line has none), counts
+                // the item's batches that no line names: they are emptied and the count stands without a batch.
+                if (g.Key.pc == null && g.First().item.isPCM)
+                    foreach (var r in Stock.Where(r => r.WHID == whid && r.InvID == g.Key.inv && r.InvPGID == g.Key.pg && r.PCID != null
+                                                       && !counts.Any(c => c.Key.inv == r.InvID && c.Key.pg == r.InvPGID && c.Key.pc == r.PCID)))
+                        r.Qty = 0;
                 decimal book = Stock.Where(r => r.WHID == whid && r.InvID == g.Key.inv && r.InvPGID == g.Key.pg && r.PCID == g.Key.pc).Sum(r => r.Qty);
                 Move(whid, g.Key.inv, g.Key.pg, g.Key.pc, counted - book);
             }

@@ -69,6 +69,38 @@ namespace lanreren.Tests
         }
 
         [Fact]
+        public void The_trial_account_opens_its_stores_without_a_login_and_sells_while_other_users_need_their_token()
+        {
+            var stores = phone.Send("tap 快速体验->");
+            Assert.Contains("财务版通用行业体验帐套 (lanreren.Views.select_tenant_store_page)", stores);
+            Assert.Contains("[1] 巴黎 | 选择门店", stores);
+            var home = phone.Send("tap 总店");
+            Assert.Contains("tabs: [首页]", home);
+            Assert.Contains("label: 总店", home);
+
+            var trialStore = Backend.Stores.Single(s => s.TenantID == 803 && s.SName == "总店");
+            var water = Backend.Items.Single(i => i.TenantID == 803 && i.InvCode == "1001");
+            decimal stock = Backend.StockOf(trialStore.WHID, water.InvID);
+            phone.Send("tap tab:开单");
+            phone.Send("tap [scan]");
+            phone.Send("scan 1001");
+            phone.Send("tap 结账(1)");
+            phone.Send("tap 现金");
+            phone.Send("tap 确定");
+            Assert.Contains("单据提交成功！", phone.Send("tap 结账"));
+            var bill = Backend.SalesBillsCopy().Last();
+            Assert.Equal(803, (long)bill["TenantID"]);
+            Assert.Equal(trialStore.SID, (Guid)bill["SID"]);
+            Assert.Equal(stock - 1, Backend.StockOf(trialStore.WHID, water.InvID));
+
+            // Without the token of a login, another user's call is refused.
+            var clerk = Backend.FindUser("clerk");
+            var call = new welmerio.PosService.GetStore_Params { TenantID = 101, UserID = clerk.UserID, UserCode = "clerk", App_Token = "" };
+            var re = new welmerio.ServerOper().GetTenant_Store(call).GetAwaiter().GetResult();
+            Assert.Equal(welmerio.PosService.Pos_App_ErrorCode.Token_Error, re.errcode);
+        }
+
+        [Fact]
         public void The_login_page_opens_forgot_password_with_the_code_typed_and_the_privacy_and_terms_pages()
         {
             phone.Send("type tb_usercode clerk");

@@ -260,6 +260,38 @@ namespace lanreren.Tests
         }
 
         [Fact]
+        public void A_Shouqianba_payment_keeps_the_cashier_waiting_until_the_order_is_paid_and_then_saves_the_bill()
+        {
+            OnPosTab();
+            ScanWithCamera("1001");
+            ScanWithCamera("1003");
+            int bills = Backend.SalesBillsCopy().Count;
+
+            phone.Send("tap 结账(2)");
+            phone.Send("tap 银行卡");
+            phone.Send("type tb_FKMoney 1");
+            phone.Send("tap btnOK");
+            phone.Send("tap 收钱吧");
+            phone.Send("scan 281234567890123456");
+            phone.LoadingTimeout = TimeSpan.FromMilliseconds(300);
+            phone.Send("tap 确定");
+            var waiting = ScreenShowing("loading: 等待用户付款");
+            Assert.Contains("loading: 等待用户付款", waiting);
+            Assert.DoesNotContain("dialog", waiting);
+            PosServer.NetPayOrder order;
+            lock (Backend.Sync) order = Backend.NetPayOrders.Last(o => o.ZFType == "sqb");
+            Assert.Equal(6.00m, order.TotalMoney);
+            Assert.False(order.Paid);
+            Assert.Equal(bills, Backend.SalesBillsCopy().Count);
+
+            Assert.True(Backend.MarkOrderPaid(order.OrderNo));
+            Assert.Contains("单据提交成功！", ScreenShowing("单据提交成功！"));
+            var pays = (JArray)Backend.SalesBillsCopy().Last()["JX_POSBill_Pays"];
+            Assert.Equal(6.00m, (decimal)pays.Single(p => (string)p["cType"] == "07")["PayMoney"]);
+            Assert.Equal(1.00m, (decimal)pays.Single(p => (string)p["cType"] == "03")["PayMoney"]);
+        }
+
+        [Fact]
         public void An_unpaid_wallet_payment_is_not_counted_and_the_bill_is_not_saved()
         {
             OnPosTab();

@@ -251,6 +251,24 @@ namespace lanreren.Tests
         }
 
         [Fact]
+        public void Stock_count_of_an_item_kept_in_batches_by_scanning_sets_its_stock_to_the_count()
+        {
+            Open("库存盘点");
+            ScanIntoCount("3001");
+            ScanIntoCount("3001");
+            ScanIntoCount("3001");
+            Assert.Contains("(lanreren.Views.PDCommit_page)", phone.Send("tap 提 交"));
+            phone.Send("tap 跳过");
+            Assert.Contains("(lanreren.Views.PDRecord_page)", phone.Send("tap 确定"));
+            Assert.Equal(3, backend.StockOf("总店", "3001"));
+
+            phone.Send("back");
+            phone.Send("tap 库存查询");
+            var milk = Rows(phone.Send("type 条码、编码、助记码 3001"), "lv_invs");
+            Assert.Contains("现存量: 3.00", Assert.Single(milk));
+        }
+
+        [Fact]
         public void Stock_count_drafts_are_saved_and_loaded_and_the_sheet_in_progress_comes_back()
         {
             Open("库存盘点");
