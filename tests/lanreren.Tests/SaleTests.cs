@@ -138,6 +138,26 @@ namespace lanreren.Tests
         }
 
         [Fact]
+        public void A_member_removed_in_the_cashier_takes_the_member_price_with_it()
+        {
+            OnPosTab();
+            ScanWithCamera("1003");
+            Assert.Contains("label: 待收：5.00 元", phone.Send("tap 结账(1)"));
+            phone.Send("tap toolbar:选择会员");
+            phone.Send(MemberSearch + "13800000001");
+            Assert.Contains("label: 待收：4.50 元", phone.Send("tap btnOK"));
+
+            Assert.Contains("当前已使用会员卡,确定或取消使用？", phone.Send("tap toolbar:选择会员"));
+            Assert.Contains("label: 待收：5.00 元", phone.Send("answer 确定"));
+            phone.Send("tap 现金");
+            phone.Send("tap 确定");
+            Assert.Contains("单据提交成功！", phone.Send("tap 结账"));
+            var bill = Backend.SalesBillsCopy().Last();
+            Assert.Equal(5.00m, (decimal)bill["TotalMoney"]);
+            Assert.Null((string)bill["VMCode"]);
+        }
+
+        [Fact]
         public void The_menu_edits_the_selected_line_and_a_failed_scan_leaves_checkout_working()
         {
             OnPosTab();
@@ -173,11 +193,13 @@ namespace lanreren.Tests
         }
 
         [Fact]
-        public void A_held_bill_leaves_the_screen_empty_and_comes_back_whole_once()
+        public void A_held_bill_leaves_the_screen_empty_and_comes_back_whole_once_with_its_gift_line()
         {
             OnPosTab();
             ScanWithCamera("1001");
             ScanWithCamera("1003");
+            phone.Send("tap [more_point]");
+            Assert.Contains("| [赠品]薯片 | 1003 |", phone.Send("tap 赠品"));
 
             phone.Send("tap [more_point]");
             Assert.Contains("挂单成功", phone.Send("tap 挂单"));
@@ -186,20 +208,27 @@ namespace lanreren.Tests
             phone.Send("tap [more_point]");
             var held = phone.Send("tap 解挂");
             Assert.Contains("list lv_billsinfo: 1 rows", held);
-            Assert.Contains("| 7.00", held);
+            Assert.Contains("| 2.00", held);
             Assert.Contains("请选择需要解挂的数据！", phone.Send("tap 确 定"));
             phone.Send("answer 确定");
             phone.Send("pick lv_billsinfo 0");
             var back = phone.Send("tap 确 定");
             Assert.Contains("| 矿泉水 | 1001 |", back);
-            Assert.Contains("| 薯片 | 1003 |", back);
-            Assert.Contains("label: 应收：7.00", back);
+            Assert.Contains("| [赠品]薯片 | 1003 |", back);
+            Assert.Contains("label: 应收：2.00", back);
 
             phone.Send("tap [more_point]");
             Assert.Contains("list lv_billsinfo: 0 rows", phone.Send("tap 解挂"));
             var left = phone.Send("back");
             Assert.Contains("(lanreren.Views.pos_page)", left);
-            Assert.Contains("label: 应收：7.00", left);
+            Assert.Contains("label: 应收：2.00", left);
+
+            phone.Send("tap 结账(2)");
+            phone.Send("tap 现金");
+            phone.Send("tap 确定");
+            Assert.Contains("单据提交成功！", phone.Send("tap 结账"));
+            var bodies = (JArray)Backend.SalesBillsCopy().Last()["JX_XSBillBodys"];
+            Assert.Equal("[赠品]薯片", (string)bodies.Single(b => (string)b["InvCode"] == "1003")["InvName"]);
         }
 
         [Fact]
@@ -257,6 +286,34 @@ namespace lanreren.Tests
             Assert.Equal(shirts - 1, Backend.StockOf("总店", "2001"));
             Assert.Equal(milk - 1, Backend.StockOf("总店", "3001"));
             lock (Backend.Sync) Assert.Null(serials.Single(s => s.SNCode == code).WHID);
+        }
+
+        [Fact]
+        public void A_customers_pay_code_scanned_on_the_sale_screen_leaves_checkout_working_and_once_paid_saves_the_bill()
+        {
+            OnPosTab();
+            ScanWithCamera("1001");
+            ScanWithCamera("1003");
+            phone.LoadingTimeout = TimeSpan.FromMilliseconds(300);
+            Assert.Contains("loading: 等待用户付款", ScanWithCamera("134567890123456789"));
+            PosServer.NetPayOrder order;
+            lock (Backend.Sync) order = Backend.NetPayOrders.Last(o => o.ZFType == "wxpay");
+            Assert.False(order.Paid);
+
+            // Unpaid, the bill can still go to the cashier.
+            Assert.Contains("(lanreren.Views.Cashier_page)", phone.Send("tap 结账(2)"));
+            Assert.Contains("(lanreren.Views.pos_page)", phone.Send("back"));
+
+            int bills = Backend.SalesBillsCopy().Count;
+            Assert.True(Backend.MarkOrderPaid(order.OrderNo));
+            Assert.Contains("单据提交成功！", ScreenShowing("单据提交成功！"));
+            Assert.Contains("label: 应收：0.00", phone.Send("answer 确定"));
+            var bill = Backend.SalesBillsCopy().Last();
+            Assert.Equal(bills + 1, Backend.SalesBillsCopy().Count);
+            Assert.Equal("[微信扫码]:7.00;", (string)bill["PayRemark"]);
+
+            ScanWithCamera("1002");
+            Assert.Contains("(lanreren.Views.Cashier_page)", phone.Send("tap 结账(1)"));
         }
 
         [Fact]

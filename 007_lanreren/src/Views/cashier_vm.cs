@@ -484,6 +484,10 @@ namespace lanreren.Views
                     _pos_vm.SelectVM_JF = 0;
                     PosBill.VMID = null;
                     _pos_vm.VMember = new V_Member();
+                    foreach (var item in _pos_vm.PosBill.JX_XSBillBodys)
+                    {
+                        item.DisPercent = 100;
+                    }
                     await _pos_vm.GetKC_InvRDisPrice(_pos_vm.PosBill.JX_XSBillBodys.ToList());
                     YSMoney = _pos_vm.PosBill.TotalMoney;
                     DSMoney = YSMoney - SMoney < 0 ? 0 : YSMoney - SMoney;

@@ -825,6 +825,7 @@ namespace lanreren.Views
                     if (re.errcode != 0)
                     {
                         await UserDialogs.Instance.AlertAsync(re.errormsg);
+                        isCommit = false;
                         return;
                     }
                     // 设置支付方式、刷新
@@ -881,6 +882,7 @@ namespace lanreren.Views
                                     // tracked at a time.
                                     sqbtimer = new System.Threading.Timer(callback, null, 0, 2000);
 
+                                    isCommit = false;
                                     return;
                                 }
 
@@ -920,6 +922,7 @@ namespace lanreren.Views
                                 WXcount = 0;
                                 WXtimer = new System.Threading.Timer(callback, null, 0, 2000);
 
+                                isCommit = false;
                                 return;
 
                             }
@@ -958,6 +961,7 @@ namespace lanreren.Views
                                 Alicount = 0;
                                 Alitimer = new System.Threading.Timer(callback, null, 0, 2000);
 
+                                isCommit = false;
                                 return;
                             }
 
@@ -2470,7 +2474,7 @@ namespace lanreren.Views
 
                 //存在金额的情况下为满足打折后折扣额<0.01时能正常付款，所以默认值改为100，以此来满足上述条件
 
-                newRow.InvName = newRow.isZP ? "[赠品]" + newRow.InvName : newRow.InvName;
+                newRow.InvName = newRow.isZP && !newRow.InvName.StartsWith("[赠品]") ? "[赠品]" + newRow.InvName : newRow.InvName;
 
                 //smpos解决方案，如果是SN存货那么就让数量有id个数决定
                 var sn = newRow.SNCode;
