@@ -355,6 +355,11 @@ namespace AndroidHost
         {
             if (!IsRunning)
                 return;
+            // The printers finish the jobs they were sent: the background work that sends a job
+            // (it connects to the printer), then the job while the printer is connected.
+            var deadline = DateTime.UtcNow + IdleTimeout;
+            while ((UiThread.BackgroundWork > 0 || Android.Emulator.BluetoothPrinter.InRange.Any(p => p.IsConnected)) && DateTime.UtcNow < deadline)
+                System.Threading.Thread.Sleep(50);
             UiThread.Invoke(ActivityThread.DestroyAll);
             WaitIdle();
             lock (gate)

@@ -220,15 +220,14 @@ namespace Xamarin.Forms.Platform.Android
     }
 
     /// <summary>
-    /// The application's private storage: a folder under the user's home.
+    /// The application's private storage: a folder in the phone's data folder, beside the app's
+    /// local store (XDG_DATA_HOME, by default ~/.local/share), read when used.
     /// </summary>
     class AppStorage : IIsolatedStorageFile
     {
-        static readonly string s_root = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".local", "share", "forms-app-storage");
-
         static string Full(string path)
         {
-            return Path.Combine(s_root, path);
+            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "forms-app-storage", path);
         }
 
         public Task CreateDirectoryAsync(string path)

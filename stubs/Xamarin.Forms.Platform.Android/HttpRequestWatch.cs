@@ -4,11 +4,14 @@
 // from the TPL's own events, the server calls (the WCF client's Begin/End pairs through
 // TaskFactory.FromAsync) and the thread-pool work (Task.Run) that the UI thread awaits, from the
 // await until the UI thread takes up the result: the reply's processing on a pool thread is not
-// mistaken for quiet, however long a busy machine makes it.
+// mistaken for quiet, however long a busy machine makes it. It also counts the work the UI thread
+// hands to the pool without awaiting it (a receipt printed in the background) until it ends, or
+// until its thread turns into a looper thread that waits for messages.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Diagnostics.Tracing;
+using System.Linq;
 using System.Threading;
 
 namespace Xamarin.Forms.Platform.Android
@@ -25,6 +28,9 @@ namespace Xamarin.Forms.Platform.Android
         /// <summary>Server calls and pool work awaited on the UI thread whose continuation has not run yet.</summary>
         public static int AwaitedOnUiThread => s_awaits?.Count ?? 0;
 
+        /// <summary>Pool work (new Task, Task.Run) started on the UI thread that is still at work.</summary>
+        public static int StartedOnUiThread => s_awaits?.Started ?? 0;
+
         public static void Start()
         {
             if (Interlocked.Exchange(ref s_started, 1) == 1)
@@ -39,10 +45,17 @@ namespace Xamarin.Forms.Platform.Android
             readonly HashSet<int> running = new HashSet<int>();
             // those of them the UI thread awaits, until its continuation runs
             readonly HashSet<int> awaited = new HashSet<int>();
+            // pool work the UI thread started, until it ends, with the thread it runs on
+            readonly Dictionary<int, Thread> started = new Dictionary<int, Thread>();
 
             public int Count
             {
                 get { lock (running) return awaited.Count; }
+            }
+
+            public int Started
+            {
+                get { lock (running) return started.Values.Count(t => t == null || !global::Android.OS.Looper.IsLooping(t)); }
             }
 
             protected override void OnEventSourceCreated(EventSource source)
@@ -61,9 +74,16 @@ namespace Xamarin.Forms.Platform.Android
                             var name = (string)e.Payload[1];
                             if (name.StartsWith("TaskFactory.FromAsync") || name.StartsWith("Task: ") || name == "Task.Unwrap")
                                 running.Add((int)e.Payload[0]);
+                            if (name.StartsWith("Task: ") && UiThread.IsUiThread)
+                                started[(int)e.Payload[0]] = null;
+                            break;
+                        case "TaskStarted":
+                            if (started.ContainsKey((int)e.Payload[2]))
+                                started[(int)e.Payload[2]] = Thread.CurrentThread;
                             break;
                         case "TraceOperationEnd":
                             running.Remove((int)e.Payload[0]);
+                            started.Remove((int)e.Payload[0]);
                             break;
                         case "TaskWaitBegin": // an await (behaviour 2), not a blocking wait
                             if (UiThread.IsUiThread && Convert.ToInt32(e.Payload[3]) == 2 && running.Contains((int)e.Payload[2]))

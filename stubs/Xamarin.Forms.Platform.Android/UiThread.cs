@@ -164,6 +164,12 @@ namespace Xamarin.Forms.Platform.Android
         public static int PendingRequests => HttpRequestWatch.InFlight;
 
         /// <summary>
+        /// Work the UI thread handed to the thread pool without awaiting it (new Task, Task.Run)
+        /// that has not ended yet.
+        /// </summary>
+        public static int BackgroundWork => HttpRequestWatch.StartedOnUiThread;
+
+        /// <summary>
         /// Waits until the UI thread is idle: nothing queued, nothing running, no timer due, no
         /// HTTP request in flight, no server call or pool work it awaits, and no new work for a short quiet time (20 ms). While async void
         /// methods are still pending and no dialog waits for an answer, it also waits until the

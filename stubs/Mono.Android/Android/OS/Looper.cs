@@ -16,6 +16,7 @@ namespace Android.OS
 		[ThreadStatic]
 		static Looper current;
 		static Looper main;
+		static readonly HashSet<Thread> looping = new HashSet<Thread> ();
 
 		readonly object gate = new object ();
 		readonly Queue<Action> queue = new Queue<Action> ();
@@ -74,17 +75,31 @@ namespace Android.OS
 			var me = current;
 			if (me == null)
 				throw new Java.Lang.RuntimeException ("No Looper; Looper.prepare() wasn't called on this thread.");
-			while (true) {
-				Action next;
-				lock (me.gate) {
-					while (me.queue.Count == 0 && !me.quitting)
-						Monitor.Wait (me.gate);
-					if (me.queue.Count == 0)
-						return;
-					next = me.queue.Dequeue ();
+			lock (looping)
+				looping.Add (Thread.CurrentThread);
+			try {
+				while (true) {
+					Action next;
+					lock (me.gate) {
+						while (me.queue.Count == 0 && !me.quitting)
+							Monitor.Wait (me.gate);
+						if (me.queue.Count == 0)
+							return;
+						next = me.queue.Dequeue ();
+					}
+					next ();
 				}
-				next ();
+			} finally {
+				lock (looping)
+					looping.Remove (Thread.CurrentThread);
 			}
+		}
+
+		/// <summary>Stand-in only: the thread runs a looper's loop, waiting for messages rather than doing work of its own.</summary>
+		public static bool IsLooping (Thread thread)
+		{
+			lock (looping)
+				return looping.Contains (thread);
 		}
 
 		public void Quit ()
