@@ -17,12 +17,10 @@ namespace Acr.UserDialogs
         Default,
         Number,
         Decimal,
-        Password
     }
 
     public enum ToastPosition
     {
-        Top,
         Bottom
     }
 
@@ -48,7 +46,6 @@ namespace Acr.UserDialogs
         public Action<bool> OnAction { get; set; }
 
         public ConfirmConfig SetTitle(string title) { Title = title; return this; }
-        public ConfirmConfig SetMessage(string message) { Message = message; return this; }
         public ConfirmConfig SetOkText(string text) { OkText = text; return this; }
         public ConfirmConfig SetCancelText(string text) { CancelText = text; return this; }
         public ConfirmConfig SetAction(Action<bool> action) { OnAction = action; return this; }
@@ -71,7 +68,6 @@ namespace Acr.UserDialogs
     public class ActionSheetConfig
     {
         public string Title { get; set; }
-        public string Message { get; set; }
         public ActionSheetOption Cancel { get; set; }
         public ActionSheetOption Destructive { get; set; }
         public IList<ActionSheetOption> Options { get; set; } = new List<ActionSheetOption>();
@@ -83,12 +79,6 @@ namespace Acr.UserDialogs
         public ActionSheetConfig SetCancel(string text = null, Action action = null, string icon = null)
         {
             Cancel = new ActionSheetOption(text ?? "Cancel", action, icon);
-            return this;
-        }
-
-        public ActionSheetConfig SetDestructive(string text = null, Action action = null, string icon = null)
-        {
-            Destructive = new ActionSheetOption(text ?? "Remove", action, icon);
             return this;
         }
 
@@ -150,9 +140,6 @@ namespace Acr.UserDialogs
         public LoginResult(bool ok, string login, string password) : base(ok, (login, password))
         {
         }
-
-        public string LoginText => Value.UserName;
-        public string Password => Value.Password;
     }
 
     public class DatePromptResult : AbstractStandardDialogResult<DateTime>
@@ -160,8 +147,6 @@ namespace Acr.UserDialogs
         public DatePromptResult(bool ok, DateTime date) : base(ok, date)
         {
         }
-
-        public DateTime SelectedDate => Value;
     }
 
     public class TimePromptResult : AbstractStandardDialogResult<TimeSpan>
@@ -169,8 +154,6 @@ namespace Acr.UserDialogs
         public TimePromptResult(bool ok, TimeSpan time) : base(ok, time)
         {
         }
-
-        public TimeSpan SelectedTime => Value;
     }
 
     public interface IProgressDialog : IDisposable

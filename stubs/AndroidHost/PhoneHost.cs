@@ -34,7 +34,6 @@ namespace AndroidHost
         readonly TextWriter output;
         readonly object gate = new object();
         readonly List<string> printed = new List<string>();
-        readonly List<string> toasts = new List<string>();
         readonly List<string> unseenToasts = new List<string>();
         bool running;
         bool crashed;
@@ -57,12 +56,6 @@ namespace AndroidHost
         public IReadOnlyList<string> Printed
         {
             get { lock (gate) return printed.ToArray(); }
-        }
-
-        /// <summary>Every toast shown since Start.</summary>
-        public IReadOnlyList<string> Toasts
-        {
-            get { lock (gate) return toasts.ToArray(); }
         }
 
         /// <summary>The last exception no code caught and whether the app's handler marked it handled.</summary>
@@ -152,10 +145,7 @@ namespace AndroidHost
         void OnToast(string text)
         {
             lock (gate)
-            {
-                toasts.Add(text);
                 unseenToasts.Add(text);
-            }
         }
 
         void OnPrinted(string printer, List<string> lines)

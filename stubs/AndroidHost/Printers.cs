@@ -178,11 +178,6 @@ namespace AndroidHost
 
         public event Action<List<string>> Printed;
 
-        public bool IsOpen
-        {
-            get { lock (gate) return open; }
-        }
-
         public void OnCall(JniCall call)
         {
             var target = call.Target;

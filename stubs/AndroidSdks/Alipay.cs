@@ -17,8 +17,6 @@ namespace Com.Alipay.Sdk.App
             this.activity = activity ?? throw new ArgumentNullException(nameof(activity));
         }
 
-        public string Version => "15.8.00";
-
         public string Pay(string orderInfo, bool isShowPayLoading)
         {
             var result = PayV2(orderInfo, isShowPayLoading);

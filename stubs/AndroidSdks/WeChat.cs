@@ -8,10 +8,6 @@ namespace Com.Tencent.MM.Opensdk.Modelbase
 {
     public abstract class BaseReq
     {
-        public string Transaction { get; set; }
-
-        public abstract int Type { get; }
-
         /// <summary>The SDK's own check of a request before it is sent.</summary>
         public abstract bool CheckArgs();
     }
@@ -30,8 +26,6 @@ namespace Com.Tencent.MM.Opensdk.Modelpay
         public string TimeStamp { get; set; }
         public string PackageValue { get; set; }
         public string Sign { get; set; }
-
-        public override int Type => 5;
 
         public override bool CheckArgs()
         {

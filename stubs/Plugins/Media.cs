@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 
 namespace Plugin.Media.Abstractions
 {
-    public enum PhotoSize { Small, Medium, Large, Full }
+    public enum PhotoSize { Small }
 
     public class PickMediaOptions
     {

@@ -4,9 +4,9 @@ using System.Threading.Tasks;
 
 namespace Plugin.Permissions.Abstractions
 {
-    public enum Permission { Unknown, Camera, Location, Photos, Storage }
+    public enum Permission { Camera, Location, Photos, Storage }
 
-    public enum PermissionStatus { Denied, Disabled, Granted, Restricted, Unknown }
+    public enum PermissionStatus { Denied, Granted, Unknown }
 
     public interface IPermissions
     {

@@ -58,7 +58,6 @@ namespace PosServer
         public List<JObject> PDBills { get; } = new List<JObject>();
         public List<NetPayOrder> NetPayOrders { get; } = new List<NetPayOrder>();
         public List<LogEntry> Logs { get; } = new List<LogEntry>();
-        public List<TempBill> TempBills { get; } = new List<TempBill>();
         /// <summary>Uploaded pictures by their path under the image base (e.g. "Images/Photo/....jpg").</summary>
         public Dictionary<string, byte[]> Files { get; } = new Dictionary<string, byte[]>(StringComparer.OrdinalIgnoreCase);
 

@@ -2,7 +2,6 @@
 // operations the app calls).
 using System;
 using System.Collections.Generic;
-using Newtonsoft.Json.Linq;
 
 namespace PosServer
 {
@@ -218,15 +217,5 @@ namespace PosServer
         public DateTime Time { get; set; }
         public string Title { get; set; }
         public string Text { get; set; }
-    }
-
-    /// <summary>A draft bill kept on the server (SaveTempBill).</summary>
-    public class TempBill
-    {
-        public Guid TBillID { get; set; }
-        public Guid UserID { get; set; }
-        public Guid SID { get; set; }
-        public DateTime Time { get; set; }
-        public JObject Bill { get; set; }
     }
 }

@@ -243,28 +243,8 @@ namespace PosServer
             return Ok();
         }
 
-        /// <summary>Pushes are kept in Logs (kinds "notice", "message", "notice_user", "message_user").</summary>
+        /// <summary>Pushes are kept in Logs (kinds "notice", "message").</summary>
         public Pos_App_ReInfo PushNoticeToAll(Param_AliyunPush pushParams) => Push("notice", pushParams);
         public Pos_App_ReInfo PushMessageToAll(Param_AliyunPush pushParams) => Push("message", pushParams);
-        public Pos_App_ReInfo PushNoticeToUser(Param_AliyunPush pushParams) => Push("notice_user", pushParams);
-        public Pos_App_ReInfo PushMessageToUser(Param_AliyunPush pushParams) => Push("message_user", pushParams);
-
-        /// <summary>Binds a device to an employee of a tenant (kept in Logs, kind "bind").</summary>
-        public Pos_App_ReInfo BindUserByDevice(string devid, long tenantID, Guid PUID)
-        {
-            if (string.IsNullOrWhiteSpace(devid)) throw new PosError(Pos_App_ErrorCode.No_Param, "缺少设备号");
-            if (!Tenants.Any(t => t.TenantID == tenantID)) throw new PosError(Pos_App_ErrorCode.Tenant_NoFind, "帐套不存在");
-            var user = Users.FirstOrDefault(u => u.PID == PUID || u.UserID == PUID);
-            if (user == null) throw new PosError(Pos_App_ErrorCode.User_NoFind, "用户不存在");
-            Logs.Add(new LogEntry { Kind = "bind", UserID = user.UserID, UserCode = user.UserCode, TenantID = tenantID, Time = DateTime.Now, Text = devid });
-            return Ok("ok");
-        }
-
-        /// <summary>The version the update file names.</summary>
-        public Pos_App_ReInfo GetPosAppVersion(Param_Base param)
-        {
-            Auth(param);
-            return Ok(AppVersion);
-        }
     }
 }

@@ -101,9 +101,6 @@ namespace PosServer
             return Ok(Json(rows));
         }
 
-        /// <summary>The older lookup: the same as GetInv_New.</summary>
-        public Pos_App_ReInfo GetInv(GetInvByCode_Params Params) => GetInv_New(Params);
-
         /// <summary>The item picker: items of a class (and its sub-classes) matching the search text, paged.</summary>
         public Pos_App_ReInfo GetKC_InvsByCon_New(GetInvs_Params param)
         {
@@ -151,9 +148,6 @@ namespace PosServer
             }).ToList();
             return Ok(Json(page));
         }
-
-        /// <summary>The older picker query: the same as GetKC_InvsByCon_New.</summary>
-        public Pos_App_ReInfo GetKC_InvsByCon(GetInvs_Params param) => GetKC_InvsByCon_New(param);
 
         /// <summary>Top-level classes, or the children of PICID.</summary>
         public Pos_App_ReInfo GetInvclassByCon(GetInvClass_Params param)

@@ -1,6 +1,6 @@
 // A stand-in for the POS back-end: retail sales (new bill, save, history, reprint, returns), pay
 // models, members, wallet payments (a billing service: unpaid until a test marks an order paid),
-// drafts, and the home dashboard's figures.
+// and the home dashboard's figures.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -483,9 +483,6 @@ namespace PosServer
             return NewOrder(info);
         }
 
-        /// <summary>A QR order the customer scans: as NetPay_SK without a pay code.</summary>
-        public PosInfo_NetPay_Result NetPay_SM(PosInfo_NetPay info) => NewOrder(info);
-
         /// <summary>Paid only once a test has called MarkOrderPaid; otherwise still waiting.</summary>
         public PosInfo_NetPay_Result NetPay_OrderQuery(PosInfo_NetPay info)
         {
@@ -498,53 +495,8 @@ namespace PosServer
             return order.Paid ? PaidResult(zf) : Waiting(zf);
         }
 
-        /// <summary>Cancels the order (a paid one is refunded by the wallet service).</summary>
-        public PosInfo_NetPay_Result NetPay_Reverse(PosInfo_NetPay info)
-        {
-            string zf = info?.ZFType ?? "";
-            var order = info == null ? null : NetPayOrders.LastOrDefault(o => o.OrderNo == info.BillCode && o.ZFType == zf && !o.Closed);
-            if (order == null) return PayFailed(zf, "订单不存在");
-            if (SalesBills.Any(b => Gid(b["BillID"])?.ToString("N") == order.OrderNo)) return PayFailed(zf, "单据已保存，不能撤销支付");
-            order.Closed = true;
-            return new PosInfo_NetPay_Result { HasError = false, SuccessMsg = "SUCCESS", ErrorMsg = "" };
-        }
-
         /// <summary>In-app payment is not offered by this back-end.</summary>
         public PosInfo_NetPay_Result NetPay_APP(PosInfo_NetPay info) => PayFailed(info?.ZFType, "不支持APP支付");
-
-        #endregion
-
-        #region drafts kept on the server
-
-        /// <summary>Keeps a draft bill of the user in the store (info = its ID).</summary>
-        public Pos_App_ReInfo SaveTempBill(SavePosBill_Params param)
-        {
-            var s = AuthStore(param);
-            var bill = ParseObject(param.Pos_Bill, "单据");
-            Guid id = Gid(bill["BillID"]) ?? Guid.Empty;
-            if (id == Guid.Empty) id = Guid.NewGuid();
-            bill["BillID"] = id;
-            TempBills.RemoveAll(t => t.TBillID == id);
-            TempBills.Add(new TempBill { TBillID = id, UserID = s.User.UserID, SID = s.Store.SID, Time = DateTime.Now, Bill = bill });
-            return Ok(id.ToString());
-        }
-
-        /// <summary>The user's drafts in the store (headers), newest first.</summary>
-        public Pos_App_ReInfo GetTempBill(Param_Base param)
-        {
-            var s = AuthStore(param);
-            var rows = TempBills.Where(t => t.UserID == s.User.UserID && t.SID == s.Store.SID).OrderByDescending(t => t.Time)
-                .Select(t => { var h = (JObject)t.Bill.DeepClone(); h.Remove("JX_XSBillBodys"); return h; });
-            return Ok(new JArray(rows).ToString(Newtonsoft.Json.Formatting.None));
-        }
-
-        /// <summary>The rows of one draft.</summary>
-        public Pos_App_ReInfo GetTempBillBody(Param_Base param, Guid TBillID)
-        {
-            var s = AuthStore(param);
-            var t = TempBills.FirstOrDefault(x => x.TBillID == TBillID && x.UserID == s.User.UserID) ?? throw Fail("草稿不存在", "[]");
-            return Ok((t.Bill["JX_XSBillBodys"] ?? new JArray()).ToString(Newtonsoft.Json.Formatting.None));
-        }
 
         #endregion
 

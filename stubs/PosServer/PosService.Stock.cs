@@ -1,5 +1,5 @@
 // A stand-in for the POS back-end: goods requests between warehouses (要货, YH: new, save, list,
-// approve, void) and stock counts (盘点, PD: new, verify, save, list, import).
+// approve) and stock counts (盘点, PD: new, verify, save, list, import).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -221,19 +221,6 @@ namespace PosServer
                 bill["CheckTime"] = now;
                 bill["BillState"] = 2;
             }
-            return Ok(bill.ToString(Newtonsoft.Json.Formatting.None));
-        }
-
-        /// <summary>Voids a request that is not approved.</summary>
-        public Pos_App_ReInfo VoidKC_YHBill(CheckOrVoidParams param)
-        {
-            var s = AuthStore(param);
-            var bill = YHBillOf(s, param.BillID);
-            if (!string.IsNullOrEmpty(Str(bill["Checker"]))) throw Fail("单据已经审核，不能作废");
-            if (Str(bill["Voider"]) != null) throw Fail("单据已作废");
-            bill["Voider"] = string.IsNullOrEmpty(param.PUName) ? s.User.UserName : param.PUName;
-            bill["VoidTime"] = DateTime.Now;
-            bill["BillState"] = 3;
             return Ok(bill.ToString(Newtonsoft.Json.Formatting.None));
         }
 

@@ -46,14 +46,13 @@ namespace PosServer
                 var parameters = begin.GetParameters().Take(begin.GetParameters().Length - 2).ToArray();
                 var handler = typeof(Backend).GetMethod(name, BindingFlags.Public | BindingFlags.Instance, null,
                     parameters.Select(p => p.ParameterType).ToArray(), null);
-                if (handler == null || handler.ReturnType != end.ReturnType)
-                    throw new InvalidOperationException("the stand-in does not answer " + name);
+                // operations the app does not call are not served
+                if (handler == null) continue;
+                if (handler.ReturnType != end.ReturnType)
+                    throw new InvalidOperationException("the stand-in answers " + name + " with the wrong type");
                 operations[name] = new Operation { Name = name, Parameters = parameters, ResultType = end.ReturnType, Handler = handler };
             }
         }
-
-        /// <summary>Names of the operations served (all those of IPosService_APP).</summary>
-        public IEnumerable<string> OperationNames => operations.Keys;
 
         /// <summary>Answers one SOAP request; returns the HTTP status and the reply envelope.</summary>
         public int Handle(string soapAction, Stream requestBody, Stream response)
@@ -69,7 +68,7 @@ namespace PosServer
                 string name = reader.LocalName;
                 string action = (soapAction ?? "").Trim('"');
                 if (action.StartsWith(ActionPrefix)) name = action.Substring(ActionPrefix.Length);
-                if (!operations.TryGetValue(name, out op)) throw new FaultError("unknown operation " + name);
+                if (!operations.TryGetValue(name, out op)) throw new FaultError("the operation " + name + " is not served");
 
                 var args = new object[op.Parameters.Length];
                 if (!reader.IsEmptyElement)

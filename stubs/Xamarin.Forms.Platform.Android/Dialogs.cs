@@ -120,15 +120,6 @@ namespace Xamarin.Forms.Platform.Android
             }
         }
 
-        /// <summary>
-        /// Answers the dialog on top; false if there is none or the text names none of its buttons.
-        /// </summary>
-        public static bool Answer(string buttonOrText)
-        {
-            var dialog = Current;
-            return dialog != null && dialog.Answer(buttonOrText);
-        }
-
         internal static void Close(OpenDialog dialog)
         {
             lock (s_lock)

@@ -16,10 +16,6 @@ namespace Xamarin.Forms.Platform.Android
         bool _started;
         bool _sleeping;
 
-        public FormsAppCompatActivity()
-        {
-        }
-
         /// <summary>
         /// Raised first on the back key; a handler returning true consumes it.
         /// </summary>

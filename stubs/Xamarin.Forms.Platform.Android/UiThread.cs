@@ -24,7 +24,6 @@ namespace Xamarin.Forms.Platform.Android
         static readonly Queue<Action> s_queue = new Queue<Action>();
         static readonly List<Timer> s_timers = new List<Timer>();
         static readonly Stopwatch s_clock = Stopwatch.StartNew();
-        static readonly List<Exception> s_unhandled = new List<Exception>();
         static Thread s_thread;
         static bool s_busy;
         static long s_lastActivity;
@@ -32,12 +31,10 @@ namespace Xamarin.Forms.Platform.Android
 
         /// <summary>
         /// Raised on the UI thread for an exception a work item, timer or async void method let
-        /// escape. Android would end the app here; the stand-in writes it to standard error, keeps
-        /// it in UnhandledExceptions and goes on.
+        /// escape. Android would end the app here; the stand-in writes it to standard error and
+        /// goes on.
         /// </summary>
         public static event EventHandler<Exception> UnhandledException;
-
-        public static Thread Thread => s_thread;
 
         public static bool IsUiThread => s_thread != null && Thread.CurrentThread == s_thread;
 
@@ -46,15 +43,6 @@ namespace Xamarin.Forms.Platform.Android
         /// (command handlers, event handlers, OnAppearing overrides).
         /// </summary>
         public static int OutstandingOperations => Volatile.Read(ref s_outstanding);
-
-        public static IReadOnlyList<Exception> UnhandledExceptions
-        {
-            get
-            {
-                lock (s_lock)
-                    return s_unhandled.ToArray();
-            }
-        }
 
         /// <summary>
         /// Starts the UI thread once; later calls do nothing.
@@ -130,20 +118,6 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         /// <summary>
-        /// Starts an asynchronous function on the UI thread (its awaits come back to the UI thread)
-        /// and returns its task.
-        /// </summary>
-        public static Task InvokeAsync(Func<Task> func)
-        {
-            return Invoke(func);
-        }
-
-        public static Task<T> InvokeAsync<T>(Func<Task<T>> func)
-        {
-            return Invoke(func);
-        }
-
-        /// <summary>
         /// Runs callback on the UI thread every interval for as long as it returns true.
         /// </summary>
         public static void StartTimer(TimeSpan interval, Func<bool> callback)
@@ -157,11 +131,6 @@ namespace Xamarin.Forms.Platform.Android
                 Monitor.PulseAll(s_lock);
             }
         }
-
-        /// <summary>
-        /// Number of HTTP requests (e.g. service calls) sent and not yet answered.
-        /// </summary>
-        public static int PendingRequests => HttpRequestWatch.InFlight;
 
         /// <summary>
         /// Work the UI thread handed to the thread pool without awaiting it (new Task, Task.Run)
@@ -298,8 +267,6 @@ namespace Xamarin.Forms.Platform.Android
 
         static void Report(Exception ex)
         {
-            lock (s_lock)
-                s_unhandled.Add(ex);
             Console.Error.WriteLine("[UI thread] unhandled exception: " + ex);
             try
             {

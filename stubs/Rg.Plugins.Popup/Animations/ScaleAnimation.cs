@@ -7,10 +7,6 @@ namespace Rg.Plugins.Popup.Animations
     public enum MoveAnimationOptions
     {
         Center,
-        Left,
-        Right,
-        Top,
-        Bottom
     }
 
     public class ScaleAnimation : IPopupAnimation

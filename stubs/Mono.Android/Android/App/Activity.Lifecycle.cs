@@ -108,11 +108,6 @@ namespace Android.App
 			ActivityThread.FinishAffinity (this);
 		}
 
-		public virtual void SetContentView (View view)
-		{
-			contentView = view;
-		}
-
 		public virtual T FindViewById<T> (int id) where T : View
 		{
 			return contentView?.FindViewById<T> (id);

@@ -97,8 +97,6 @@ namespace Android.App
 
 			void OnActivityStopped (Activity activity);
 
-			void OnActivitySaveInstanceState (Activity activity, Bundle outState);
-
 			void OnActivityDestroyed (Activity activity);
 		}
 	}

@@ -41,10 +41,6 @@ namespace Android.Bluetooth
 
 		public bool IsEnabled { get; set; } = true;
 
-		public bool IsDiscovering {
-			get { return discovering; }
-		}
-
 		public ICollection<BluetoothDevice> BondedDevices {
 			get {
 				if (!IsEnabled)

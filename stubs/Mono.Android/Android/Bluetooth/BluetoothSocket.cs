@@ -21,14 +21,6 @@ namespace Android.Bluetooth
 			this.uuid = uuid;
 		}
 
-		public BluetoothDevice RemoteDevice {
-			get { return device; }
-		}
-
-		public bool IsConnected {
-			get { return peer != null; }
-		}
-
 		/// <summary>Blocks until connected; throws IOException when the device or service is not there.</summary>
 		public void Connect ()
 		{

@@ -23,8 +23,5 @@ namespace Android.Content
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
 	public sealed partial class BroadcastReceiverAttribute : Attribute
 	{
-		public bool Enabled { get; set; }
-
-		public bool Exported { get; set; }
 	}
 }

@@ -12,7 +12,6 @@ namespace Android.Content
 	{
 		public const string NotificationService = "notification";
 		public const string FingerprintService = "fingerprint";
-		public const string BluetoothService = "bluetooth";
 
 		/// <summary>The application's context (the Application object).</summary>
 		public virtual Context ApplicationContext {
@@ -29,10 +28,6 @@ namespace Android.Content
 
 		public virtual ContentResolver ContentResolver {
 			get { return ActivityThread.ContentResolver; }
-		}
-
-		public virtual Android.Content.Res.Resources Resources {
-			get { return Android.Content.Res.Resources.System; }
 		}
 
 		/// <summary>

@@ -14,10 +14,6 @@ namespace Android.Content
 
 		readonly Dictionary<string, object> extras = new Dictionary<string, object> ();
 
-		public Intent ()
-		{
-		}
-
 		/// <summary>An explicit intent for the activity (or other component) class type.</summary>
 		public Intent (Context packageContext, Type type)
 		{
@@ -50,19 +46,7 @@ namespace Android.Content
 			return this;
 		}
 
-		public virtual Intent SetFlags (ActivityFlags flags)
-		{
-			Flags = flags;
-			return this;
-		}
-
 		public virtual Intent PutExtra (string name, string value)
-		{
-			extras [name] = value;
-			return this;
-		}
-
-		public virtual Intent PutExtra (string name, int value)
 		{
 			extras [name] = value;
 			return this;
@@ -79,19 +63,9 @@ namespace Android.Content
 			return extras.TryGetValue (name, out var value) ? value as string : null;
 		}
 
-		public virtual int GetIntExtra (string name, int defaultValue)
-		{
-			return extras.TryGetValue (name, out var value) && value is int i ? i : defaultValue;
-		}
-
 		public virtual Java.Lang.Object GetParcelableExtra (string name)
 		{
 			return extras.TryGetValue (name, out var value) ? value as Java.Lang.Object : null;
-		}
-
-		public virtual bool HasExtra (string name)
-		{
-			return extras.ContainsKey (name);
 		}
 
 		public override string ToString ()
@@ -107,19 +81,9 @@ namespace Android.Content
 	{
 		readonly List<string> actions = new List<string> ();
 
-		public IntentFilter ()
-		{
-		}
-
 		public IntentFilter (string action)
 		{
 			actions.Add (action);
-		}
-
-		public virtual void AddAction (string action)
-		{
-			if (!actions.Contains (action))
-				actions.Add (action);
 		}
 
 		public virtual bool HasAction (string action)
@@ -131,10 +95,6 @@ namespace Android.Content
 	[Flags]
 	public enum ActivityFlags
 	{
-		NoHistory = 1073741824,
-		SingleTop = 536870912,
 		NewTask = 268435456,
-		ClearTop = 67108864,
-		ClearTask = 32768,
 	}
 }

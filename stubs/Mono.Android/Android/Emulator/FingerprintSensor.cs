@@ -20,14 +20,6 @@ namespace Android.Emulator
 		/// <summary>A finger is enrolled in the phone's settings.</summary>
 		public static bool Enrolled { get; set; } = true;
 
-		/// <summary>Whether an authentication is waiting for a finger.</summary>
-		public static bool IsListening {
-			get {
-				lock (gate)
-					return listener != null && (listenerCancel == null || !listenerCancel.IsCanceled);
-			}
-		}
-
 		internal static void Listen (FingerprintManager.AuthenticationCallback callback, CancellationSignal cancel, Handler handler)
 		{
 			lock (gate) {

@@ -11,11 +11,8 @@ namespace Android.Emulator
 		static string androidId;
 
 		public const string Manufacturer = "Generic";
-		public const string Brand = "generic";
 		public const string Model = "Android PDA";
-		public const string Device = "pda";
 		public const string Release = "11";
-		public const int SdkInt = 30;
 
 		public const int WidthPixels = 1080;
 		public const int HeightPixels = 1920;

@@ -11,10 +11,6 @@ namespace Android.Graphics
 	[Register ("android/graphics/BitmapFactory", DoNotGenerateAcw = true)]
 	public partial class BitmapFactory : Java.Lang.Object
 	{
-		BitmapFactory ()
-		{
-		}
-
 		public static Bitmap DecodeFile (string pathName)
 		{
 			try {

@@ -36,8 +36,6 @@ namespace Android.Graphics
 
 			public static Style Fill { get; } = new Style ("FILL");
 
-			public static Style Stroke { get; } = new Style ("STROKE");
-
 			public override string ToString ()
 			{
 				return Name;

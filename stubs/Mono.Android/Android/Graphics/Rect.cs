@@ -8,14 +8,6 @@ namespace Android.Graphics
 	[Register ("android/graphics/Rect", DoNotGenerateAcw = true)]
 	public sealed partial class Rect : Java.Lang.Object
 	{
-		public Rect (int left, int top, int right, int bottom)
-		{
-			Left = left;
-			Top = top;
-			Right = right;
-			Bottom = bottom;
-		}
-
 		public int Left { get; set; }
 		public int Top { get; set; }
 		public int Right { get; set; }

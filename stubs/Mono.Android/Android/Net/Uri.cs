@@ -18,8 +18,6 @@ namespace Android.Net
 			return new StringUri (uriString);
 		}
 
-		public abstract string Scheme { get; }
-
 		sealed class StringUri : Uri
 		{
 			readonly string text;
@@ -27,13 +25,6 @@ namespace Android.Net
 			public StringUri (string text)
 			{
 				this.text = text;
-			}
-
-			public override string Scheme {
-				get {
-					int colon = text.IndexOf (':');
-					return colon > 0 ? text.Substring (0, colon) : null;
-				}
 			}
 
 			public override string ToString ()

@@ -7,10 +7,6 @@ namespace Android.OS
 	[Register ("android/os/Binder", DoNotGenerateAcw = true)]
 	public partial class Binder : Java.Lang.Object, IBinder
 	{
-		public Binder ()
-		{
-		}
-
 		protected Binder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

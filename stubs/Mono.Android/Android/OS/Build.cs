@@ -6,39 +6,19 @@ namespace Android.OS
 	[Register ("android/os/Build", DoNotGenerateAcw = true)]
 	public partial class Build : Java.Lang.Object
 	{
-		Build ()
-		{
-		}
-
 		public static string Manufacturer {
 			get { return Android.Emulator.Phone.Manufacturer; }
-		}
-
-		public static string Brand {
-			get { return Android.Emulator.Phone.Brand; }
 		}
 
 		public static string Model {
 			get { return Android.Emulator.Phone.Model; }
 		}
 
-		public static string Device {
-			get { return Android.Emulator.Phone.Device; }
-		}
-
 		[Register ("android/os/Build$VERSION", DoNotGenerateAcw = true)]
 		public partial class VERSION : Java.Lang.Object
 		{
-			VERSION ()
-			{
-			}
-
 			public static string Release {
 				get { return Android.Emulator.Phone.Release; }
-			}
-
-			public static int SdkInt {
-				get { return Android.Emulator.Phone.SdkInt; }
 			}
 		}
 	}

@@ -7,10 +7,6 @@ namespace Android.OS
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
 	public sealed partial class Bundle : Java.Lang.Object
 	{
-		public Bundle ()
-		{
-		}
-
 		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -1,5 +1,5 @@
 // Stand-in for the Android runtime (Mono.Android): android.os.Looper, a thread's message loop.
-// Prepare gives the calling thread a looper with its own queue, Loop runs that queue until Quit.
+// Prepare gives the calling thread a looper with its own queue, Loop runs that queue for good.
 // The main thread's looper is prepared once per process (PrepareMainLooper); its loop is the UI
 // thread's own loop, so work sent to it is handed to that thread through the dispatcher the
 // process start installs (UseDispatcher).
@@ -21,7 +21,6 @@ namespace Android.OS
 		readonly object gate = new object ();
 		readonly Queue<Action> queue = new Queue<Action> ();
 		Action<Action> dispatcher;
-		bool quitting;
 
 		Looper ()
 		{
@@ -69,7 +68,7 @@ namespace Android.OS
 			}
 		}
 
-		/// <summary>Runs the calling thread's queue until Quit; on a device it never returns otherwise.</summary>
+		/// <summary>Runs the calling thread's queue; as on a device, it does not return.</summary>
 		public static void Loop ()
 		{
 			var me = current;
@@ -81,10 +80,8 @@ namespace Android.OS
 				while (true) {
 					Action next;
 					lock (me.gate) {
-						while (me.queue.Count == 0 && !me.quitting)
+						while (me.queue.Count == 0)
 							Monitor.Wait (me.gate);
-						if (me.queue.Count == 0)
-							return;
 						next = me.queue.Dequeue ();
 					}
 					next ();
@@ -102,15 +99,6 @@ namespace Android.OS
 				return looping.Contains (thread);
 		}
 
-		public void Quit ()
-		{
-			lock (gate) {
-				quitting = true;
-				queue.Clear ();
-				Monitor.PulseAll (gate);
-			}
-		}
-
 		public bool IsCurrentThread {
 			get { return Thread == Thread.CurrentThread; }
 		}
@@ -118,8 +106,6 @@ namespace Android.OS
 		internal bool Enqueue (Action action)
 		{
 			lock (gate) {
-				if (quitting)
-					return false;
 				if (dispatcher != null) {
 					dispatcher (action);
 					return true;

@@ -9,18 +9,10 @@ namespace Android.Provider
 	[Register ("android/provider/Settings", DoNotGenerateAcw = true)]
 	public sealed partial class Settings : Java.Lang.Object
 	{
-		Settings ()
-		{
-		}
-
 		[Register ("android/provider/Settings$Secure", DoNotGenerateAcw = true)]
 		public partial class Secure : Java.Lang.Object
 		{
 			public const string AndroidId = "android_id";
-
-			Secure ()
-			{
-			}
 
 			/// <summary>The secure setting's value; null for a setting the phone does not have.</summary>
 			public static string GetString (ContentResolver resolver, string name)

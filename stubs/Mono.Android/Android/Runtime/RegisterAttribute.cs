@@ -26,7 +26,5 @@ namespace Android.Runtime
 		public string Connector { get; set; }
 
 		public bool DoNotGenerateAcw { get; set; }
-
-		public int ApiSince { get; set; }
 	}
 }

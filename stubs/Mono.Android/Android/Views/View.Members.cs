@@ -18,10 +18,6 @@ namespace Android.Views
 
 		public virtual int Id { get; set; } = -1;
 
-		public IList<View> Children {
-			get { return children; }
-		}
-
 		public T FindViewById<T> (int id) where T : View
 		{
 			if (Id == id && this is T self)

@@ -19,11 +19,6 @@ namespace Android.Views
 		{
 			Attributes.Flags |= flags;
 		}
-
-		public virtual void ClearFlags (WindowManagerFlags flags)
-		{
-			Attributes.Flags &= ~flags;
-		}
 	}
 
 	[Register ("android/view/WindowManager$LayoutParams", DoNotGenerateAcw = true)]
@@ -39,10 +34,6 @@ namespace Android.Views
 	[Flags]
 	public enum WindowManagerFlags
 	{
-		KeepScreenOn = 128,
-		Fullscreen = 1024,
 		TranslucentStatus = 67108864,
-		TranslucentNavigation = 134217728,
-		DrawsSystemBarBackgrounds = -2147483648,
 	}
 }

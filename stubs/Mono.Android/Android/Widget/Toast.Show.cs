@@ -1,15 +1,12 @@
 // Stand-in for the Android runtime (Mono.Android): showing a toast. As on a device, a toast can
 // only be shown from a thread with a Looper. The text is written to standard output
-// ("[Toast] ...") and kept for the screen (Shown).
+// ("[Toast] ...") and handed to the screen (ToastShown).
 using System;
-using System.Collections.Generic;
 
 namespace Android.Widget
 {
 	public partial class Toast
 	{
-		static readonly List<string> shown = new List<string> ();
-
 		/// <summary>Raised with the text of each toast shown.</summary>
 		public static event Action<string> ToastShown;
 
@@ -24,14 +21,6 @@ namespace Android.Widget
 
 		public virtual ToastLength Duration { get; set; }
 
-		/// <summary>Every toast text shown since the process started, oldest first.</summary>
-		public static IReadOnlyList<string> Shown {
-			get {
-				lock (shown)
-					return shown.ToArray ();
-			}
-		}
-
 		public static Toast MakeText (Android.Content.Context context, string text, ToastLength duration)
 		{
 			return new Toast (context) { Text = text, Duration = duration };
@@ -41,8 +30,6 @@ namespace Android.Widget
 		{
 			if (Android.OS.Looper.MyLooper () == null)
 				throw new Java.Lang.RuntimeException ("Can't toast on a thread that has not called Looper.prepare()");
-			lock (shown)
-				shown.Add (Text);
 			Console.WriteLine ("[Toast] " + Text);
 			ToastShown?.Invoke (Text);
 		}

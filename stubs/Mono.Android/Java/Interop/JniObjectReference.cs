@@ -8,7 +8,6 @@ namespace Java.Interop
 		Invalid = 0,
 		Local = 1,
 		Global = 2,
-		WeakGlobal = 3,
 	}
 
 	public struct JniObjectReference
@@ -22,9 +21,5 @@ namespace Java.Interop
 		public IntPtr Handle { get; }
 
 		public JniObjectReferenceType Type { get; }
-
-		public bool IsValid {
-			get { return Handle != IntPtr.Zero; }
-		}
 	}
 }

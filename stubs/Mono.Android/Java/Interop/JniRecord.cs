@@ -95,10 +95,6 @@ namespace Java.Interop
 
 		public object[] Arguments { get; }
 
-		public bool IsStatic {
-			get { return Target == null; }
-		}
-
 		public override string ToString ()
 		{
 			var sb = new StringBuilder ();
@@ -160,21 +156,6 @@ namespace Java.Interop
 		{
 			lock (calls)
 				calls.Clear ();
-		}
-
-		/// <summary>The Java object behind a managed peer; null for null or a disposed peer.</summary>
-		public static JavaInstance InstanceOf (IJavaObject peer)
-		{
-			if (peer == null || peer.Handle == IntPtr.Zero)
-				return null;
-			return JavaVM.Get (peer.Handle);
-		}
-
-		/// <summary>The calls made on the Java object behind a managed peer, in order.</summary>
-		public static IReadOnlyList<JniCall> CallsOn (IJavaObject peer)
-		{
-			var instance = InstanceOf (peer);
-			return Calls.Where (c => c.Target != null && c.Target == instance).ToArray ();
 		}
 
 		internal static void Add (JniCall call)

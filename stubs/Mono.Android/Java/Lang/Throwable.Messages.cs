@@ -9,10 +9,6 @@ namespace Java.Lang
 		public Throwable (string message) : base (message)
 		{
 		}
-
-		public Throwable (string message, System.Exception cause) : base (message, cause)
-		{
-		}
 	}
 
 	public partial class Exception

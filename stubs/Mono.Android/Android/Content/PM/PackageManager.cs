@@ -51,56 +51,27 @@ namespace Android.Content.PM
 		public string VersionName { get; set; }
 
 		public long LongVersionCode { get; set; }
-
-		/// <summary>The low 32 bits of LongVersionCode (deprecated in API 28).</summary>
-		[Obsolete ("deprecated")]
-		public int VersionCode {
-			get { return unchecked ((int) LongVersionCode); }
-			set { LongVersionCode = value; }
-		}
 	}
 
 	[Flags]
 	public enum PackageInfoFlags
 	{
 		Activities = 1,
-		Receivers = 2,
-		Services = 4,
-		Providers = 8,
-		Permissions = 4096,
 	}
 
 	[Flags]
 	public enum ConfigChanges
 	{
-		Mcc = 1,
-		Mnc = 2,
-		Locale = 4,
-		Touchscreen = 8,
-		Keyboard = 16,
-		KeyboardHidden = 32,
-		Navigation = 64,
 		Orientation = 128,
-		ScreenLayout = 256,
-		UiMode = 512,
 		ScreenSize = 1024,
-		SmallestScreenSize = 2048,
-		Density = 4096,
-		LayoutDirection = 8192,
-		FontScale = 1073741824,
 	}
 
 	public enum LaunchMode
 	{
-		Multiple = 0,
 		SingleTop = 1,
-		SingleTask = 2,
-		SingleInstance = 3,
 	}
 
 	public enum Permission
 	{
-		Denied = -1,
-		Granted = 0,
 	}
 }

@@ -36,9 +36,6 @@ namespace Android.Hardware.Fingerprints
 		[Register ("android/hardware/fingerprint/FingerprintManager$CryptoObject", DoNotGenerateAcw = true)]
 		public sealed partial class CryptoObject : Java.Lang.Object
 		{
-			CryptoObject ()
-			{
-			}
 		}
 
 		[Register ("android/hardware/fingerprint/FingerprintManager$AuthenticationResult", DoNotGenerateAcw = true)]

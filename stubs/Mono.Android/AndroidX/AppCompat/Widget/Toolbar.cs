@@ -11,7 +11,5 @@ namespace AndroidX.AppCompat.Widget
 		public Toolbar (Context context) : base (context)
 		{
 		}
-
-		public virtual string Title { get; set; }
 	}
 }
