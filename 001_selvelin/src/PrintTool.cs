@@ -59,6 +59,7 @@ namespace selvelin
             // Any value other than 2 takes the 58 mm path in Print_Text.
             PrintWidthType = widthtp;
 
+            D_PrintData = new List<List<byte>>();
             BeginPrint();
             foreach (BTData item in items)
             {
@@ -80,12 +81,15 @@ namespace selvelin
             Print_EmptyLine();
 
             I_BTAdapter printAdapt = DependencyService.Get<I_BTAdapter>();
-            // A new handler is added on every Print call, so reusing the adapter can run earlier
-            // callbacks again.
-            printAdapt.PrintCompleted += (sender, e) =>
+            // A new handler is added on every Print call; each one removes itself when it runs,
+            // so reusing the adapter does not run earlier callbacks again.
+            EventHandler<EventArgs.BTDeviceEventArgs> completed = null;
+            completed = (sender, e) =>
             {
+                printAdapt.PrintCompleted -= completed;
                 _whenOver();
             };
+            printAdapt.PrintCompleted += completed;
             printAdapt.PrintData(uiid, D_PrintData);
         }
 
