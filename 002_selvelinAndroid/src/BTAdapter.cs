@@ -29,6 +29,9 @@ namespace selvelin.Android
         // 打印数据集合
         private List<List<byte>> _print_data;
 
+        // 当前注册的扫描广播
+        private global::Android.Content.BroadcastReceiver _receiver;
+
         // 蓝牙API约定的串口服务UUID
         private const string SR_UUID = "00001101-0000-1000-8000-00805F9B34FB";
 
@@ -79,7 +82,14 @@ namespace selvelin.Android
                 // 处理发现结束事件
                 DeviceDiscoverOver?.Invoke(this, new System.EventArgs());
             });
-            global::Android.App.Application.Context.RegisterReceiver(receiver, new global::Android.Content.IntentFilter(BluetoothDevice.ActionFound));
+            if (_receiver != null)
+            {
+                global::Android.App.Application.Context.UnregisterReceiver(_receiver);
+            }
+            _receiver = receiver;
+            var filter = new global::Android.Content.IntentFilter(BluetoothDevice.ActionFound);
+            filter.AddAction(BluetoothAdapter.ActionDiscoveryFinished);
+            global::Android.App.Application.Context.RegisterReceiver(receiver, filter);
 
             var pairedDevices = _mBtAdapter.BondedDevices;
 

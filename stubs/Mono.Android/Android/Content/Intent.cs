@@ -86,6 +86,11 @@ namespace Android.Content
 			actions.Add (action);
 		}
 
+		public void AddAction (string action)
+		{
+			actions.Add (action);
+		}
+
 		public virtual bool HasAction (string action)
 		{
 			return action != null && actions.Contains (action);
