@@ -103,9 +103,13 @@ namespace selvoro.Controls
                 ((Label)viewPage.FindByName("stack_lab1")).IsVisible = false;
                 ((Label)viewPage.FindByName("stack_lab2")).IsVisible = false;
                 var stackT = ((StackLayout)viewPage.FindByName("stackT"));
+                foreach (var oldPanel in stackT.Children.OfType<InvRefInfoList>().ToList())
+                {
+                    stackT.Children.Remove(oldPanel);
+                }
 
-                // InvInfoSource is cleared first so that appearing again does not double its
-                // groups; stackT itself is not cleared here.
+                // InvInfoSource and the old panels in stackT are cleared first so that appearing
+                // again does not double its groups.
                 InvInfoSource.AddRange(FormatByInvs(InvRefSource));
                 foreach (var item in InvInfoSource)
                     {
@@ -323,7 +327,7 @@ namespace selvoro.Controls
             {
                 var inv = (mx_InvRefTool_Out_BuyCar)sender;
 
-                var rowByInv = InvInfoSource.FirstOrDefault(f => f.InvID == inv.InvID);
+                var rowByInv = InvInfoSource.FirstOrDefault(f => f.InvInfos_BuyCar.Contains(inv));
                 var rowbycar = rowByInv.InvInfos_BuyCar.FirstOrDefault(f => f.InvID == inv.InvID && (!inv.isPG.HasValue || inv.InvPGID == f.InvPGID) && (!inv.isPC.HasValue || inv.PCCode == f.PCCode) && (!inv.isSN || inv.SNCode == f.SNCode));
                 rowByInv.InvInfos_BuyCar.Remove(rowbycar);
 
@@ -403,15 +407,16 @@ namespace selvoro.Controls
                 // other value throws and ends up in the alert.
                 var invid = Guid.Parse(sender.ToString());
 
-                var rowByInv = InvInfoSource.FirstOrDefault(f => f.InvID == invid);
-
-                var myIndex = InvInfoSource.IndexOf(rowByInv);
-                InvInfoSource.Remove(rowByInv);
-
                 var stackT = ((StackLayout)viewPage.FindByName("stackT"));
-                // Relies on the same layout as SetDelRow: two labels first, then one panel per
-                // product in InvInfoSource order.
-                stackT.Children.RemoveAt(myIndex + 2);
+                foreach (var rowByInv in InvInfoSource.Where(f => f.InvID == invid).ToList())
+                {
+                    var myIndex = InvInfoSource.IndexOf(rowByInv);
+                    InvInfoSource.Remove(rowByInv);
+
+                    // Relies on the same layout as SetDelRow: two labels first, then one panel per
+                    // product in InvInfoSource order.
+                    stackT.Children.RemoveAt(myIndex + 2);
+                }
 
 
                 // Iterates over a copy because entries are removed from InvRefSource inside the
