@@ -75,9 +75,9 @@ namespace selvoro.Controls
 		static void IsShowPic_Changed(BindableObject bindable, object oldValue, object newValue)
 		{
 			var invrefinfolist = (InvRefInfoList)bindable;
-			// Only "True" or "False" in any case are accepted; null throws before parsing and
+			// Only "True" or "False" in any case are accepted; null hides the image and
 			// other text throws FormatException.
-			bool isvisible = Convert.ToBoolean(newValue.ToString());
+			bool isvisible = newValue != null && Convert.ToBoolean(newValue.ToString());
 
 			var coldef1 = (ColumnDefinition)invrefinfolist.FindByName("coldef1");
 			var invimg = (Image)invrefinfolist.FindByName("invimg");
