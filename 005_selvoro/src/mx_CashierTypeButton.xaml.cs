@@ -29,7 +29,7 @@ namespace selvoro
         {
             var ctl = (mx_CashierTypeButton) bindable;
             // Writes the caption straight to the named label as well as through the XAML binding.
-            ctl.BtnText.Text = newValue.ToString();
+            ctl.BtnText.Text = newValue == null ? "" : newValue.ToString();
         }
         #endregion
         #region TextVal
@@ -60,12 +60,12 @@ namespace selvoro
         static void Icon_Changed(BindableObject bindable, object oldValue, object newValue)
         {
             var ctl = (mx_CashierTypeButton)bindable;
-            ctl.BtnIcon.Text = newValue.ToString();          
+            ctl.BtnIcon.Text = newValue == null ? "" : newValue.ToString();          
         }
         #endregion
         #region BtnIconColor
         public static readonly BindableProperty BtnIconFontColorProperty =
-           BindableProperty.Create("BtnIconFontColor", typeof(string), typeof(mx_CashierTypeButton), null, BindingMode.TwoWay, null, IconColor_Changed);
+           BindableProperty.Create("BtnIconFontColor", typeof(Color), typeof(mx_CashierTypeButton), Color.Default, BindingMode.TwoWay, null, IconColor_Changed);
 
         public Color BtnIconFontColor
         {
@@ -126,7 +126,7 @@ namespace selvoro
         #endregion
         #region IconRightColor
         public static readonly BindableProperty BtnIconRightColorProperty =
-           BindableProperty.Create("BtnIconRightColor", typeof(string), typeof(mx_CashierTypeButton), null, BindingMode.TwoWay);
+           BindableProperty.Create("BtnIconRightColor", typeof(Color), typeof(mx_CashierTypeButton), Color.Default, BindingMode.TwoWay);
 
         public Color BtnIconRightColor
         {
@@ -136,7 +136,7 @@ namespace selvoro
         #endregion
         #region IsShowLine
         public static readonly BindableProperty IsShowLineProperty =
-           BindableProperty.Create("IsShowLine", typeof(string), typeof(mx_CashierTypeButton), null, BindingMode.TwoWay);
+           BindableProperty.Create("IsShowLine", typeof(bool), typeof(mx_CashierTypeButton), false, BindingMode.TwoWay);
 
         public bool IsShowLine
         {
@@ -146,7 +146,7 @@ namespace selvoro
         #endregion
         #region RightSize
         public static readonly BindableProperty FontRightSizeProperty =
-           BindableProperty.Create("FontRightSize", typeof(string), typeof(mx_CashierTypeButton), null, BindingMode.TwoWay);
+           BindableProperty.Create("FontRightSize", typeof(bool), typeof(mx_CashierTypeButton), false, BindingMode.TwoWay);
 
         public bool FontRightSize
         {
