@@ -591,18 +591,21 @@ namespace quadatia
                 box.BackgroundColor = Options.ScanColor;
                 box.Opacity = 0.6;
             });
+            var line = _scanLine;
             var task = new Task(async () =>
             {
-                while (IsOpenScanAnim)
+                while (IsOpenScanAnim && _scanLine == line)
                 {
                     // With ScanHeight 250 the 2-unit line travels from 1 down to 247 in 3 s, so
                     // its bottom edge stays at 249, inside the window. It then returns in another
                     // 3 s.
-                    await _scanLine.TranslateTo(0, Options.ScanHeight - 3, 3000, Easing.CubicInOut);
-                    await _scanLine.TranslateTo(0, 1, 3000, Easing.CubicInOut);
+                    await line.TranslateTo(0, Options.ScanHeight - 3, 3000, Easing.CubicInOut);
+                    await line.TranslateTo(0, 1, 3000, Easing.CubicInOut);
                 }
-                // The reference is cleared once the loop ends after IsOpenScanAnim goes false.
-                _scanLine = null;
+                // The reference is cleared once the loop ends after IsOpenScanAnim goes false,
+                // unless a newer line has replaced it.
+                if (_scanLine == line)
+                    _scanLine = null;
                 return;
             });
             task.Start();
