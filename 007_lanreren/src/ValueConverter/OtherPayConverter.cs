@@ -18,7 +18,7 @@ namespace lanreren.ValueConverter
                 var list = (System.Collections.ObjectModel.ObservableCollection<string>)value;
                 // value must be ObservableCollection<string>, and an empty list yields an empty
                 // string.
-                if (list.Count > 0)
+                if (list.Count > index)
                 {
                     other = list[index];
                 }
