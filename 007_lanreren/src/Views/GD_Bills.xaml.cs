@@ -100,7 +100,8 @@ namespace lanreren.Views
             }
             catch (Exception ex)
             {
-                // On failure the loading box is not hidden here, and the alert is not awaited.
+                // On failure the loading box is hidden here, and the alert is not awaited.
+                UserDialogs.Instance.HideLoading();
                 Acr.UserDialogs.UserDialogs.Instance.AlertAsync(ex.Message, "错误提示", "确定");
             }
         }
