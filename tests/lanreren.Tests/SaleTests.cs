@@ -98,6 +98,12 @@ namespace lanreren.Tests
             var found = phone.Send(MemberSearch + "13800000001");
             Assert.Contains("label: 张三", found);
             Assert.Contains("label: 13800000001", found);
+            // A later search that finds no one leaves no member to choose, not the one before.
+            Assert.Contains("查找会员出错", phone.Send(MemberSearch + "19900000000"));
+            phone.Send("answer 确定");
+            Assert.Contains("请选择一个会员！", phone.Send("tap btnOK"));
+            phone.Send("answer 确定");
+            phone.Send(MemberSearch + "13800000001");
             var pos = phone.Send("tap btnOK");
             Assert.Contains("label: 会员：张三(VM001)", pos);
             Assert.Contains("label: 应收：4.50", pos);

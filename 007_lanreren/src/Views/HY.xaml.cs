@@ -202,6 +202,7 @@ namespace lanreren.Views
                 modstd.SetBaseParam(param);
                 param.Search = this.Search;
 
+                VM = null;
                 ServerOper oper = new ServerOper();
                 var ret = await oper.GetVMember(param);
                 // A server error code is turned into an exception so it reaches the same
