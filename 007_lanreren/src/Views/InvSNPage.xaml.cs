@@ -113,6 +113,7 @@ namespace lanreren.Views
                         sn.ISID = Guid.NewGuid();
                         sn.SNCode = Add_SNCode;
                         InvSNs.Add(sn);
+                        InvSNs = new List<KC_InvSN>(InvSNs);
                     }
 
                 }
@@ -148,6 +149,7 @@ namespace lanreren.Views
                         if (!_isin)
                         {
                             InvSNs.Add(row);
+                            InvSNs = new List<KC_InvSN>(InvSNs);
                         }
 
                     }
@@ -167,6 +169,7 @@ namespace lanreren.Views
                 if (line != null)
                 {
                     InvSNs.Remove(line);
+                    InvSNs = new List<KC_InvSN>(InvSNs);
                 }
 
             }
