@@ -19,6 +19,7 @@ namespace lanreren.Views
     {
         public Cashier_vm JZVM;
         private ServerOper oper = new ServerOper();
+        private bool isSaving;
 
         public PayMent_YHK_vm(Cashier_vm ViewModel, string _Title)
         {
@@ -136,6 +137,8 @@ namespace lanreren.Views
         }
         public async void SaveMoney()
         {
+            if (isSaving) return;
+            isSaving = true;
             try
             {
                 if (FKMoney < 0)
@@ -163,9 +166,8 @@ namespace lanreren.Views
                     cTypeName="银行卡",
                     PayMoney = Math.Round(FKMoney, 2)
                 };
-                // There is no re-entry guard, so a fast second tap can run this again before the
-                // pop completes. onClose must have a subscriber, or an exception is raised once
-                // the page has already closed.
+                // A second tap is ignored while this runs, until the pop completes. onClose must
+                // have a subscriber, or an exception is raised once the page has already closed.
                 await Navigation_PopAsync();
                 this.onClose(this, true, payRow);
                 return;
@@ -173,6 +175,10 @@ namespace lanreren.Views
             catch (Exception ex)
             {
                 await UserDialogs.Instance.AlertAsync(ex.Message, "提示", "确定");
+            }
+            finally
+            {
+                isSaving = false;
             }
         }
     }
