@@ -169,7 +169,7 @@ namespace lanreren.Views
                     BillID = Guid.NewGuid(),
                     cType = "04",
                     cTypeName = "储值卡",
-                    PayMoney = SMoney
+                    PayMoney = FKMoney
                 };
 
                 UpdateMoneybyRow(payRow);
@@ -206,6 +206,7 @@ namespace lanreren.Views
                 return;
 
             }
+            bool found = false;
             // A matching type has its amount, card number and name overwritten in place.
             foreach (var pay in PosBill.JX_POSBill_Pays)
             {
@@ -214,26 +215,24 @@ namespace lanreren.Views
                     pay.PayMoney = row.PayMoney;
                     pay.CardNum = row.CardNum;
                     pay.cTypeName = row.cTypeName;
+                    found = true;
                     
-                }
-                else
-                {
-                    // Any payment of a different type replaces the whole list with just the new
-                    // row. The list being looped over is swapped out during the loop, and the loop
-                    // then goes on over the old list.
-                    PosBill.JX_POSBill_Pays = new System.Collections.ObjectModel.ObservableCollection<JX_POSBill_Pay>();
-                    JX_POSBill_Pay _payRow = new JX_POSBill_Pay()
-                    {
-                        BillID = Guid.NewGuid(),
-                        cType = row.cType,
-                        PayMoney = row.PayMoney,
-                        CardNum = row.CardNum,
-                        cTypeName = row.cTypeName
-                    };
-                    PosBill.JX_POSBill_Pays.Add(_payRow);
                 }
                 // money is summed here but not read or returned afterwards.
                 money += pay.PayMoney;
+            }
+            // A payment type not yet on the bill is added alongside the existing payments.
+            if (!found)
+            {
+                JX_POSBill_Pay _payRow = new JX_POSBill_Pay()
+                {
+                    BillID = Guid.NewGuid(),
+                    cType = row.cType,
+                    PayMoney = row.PayMoney,
+                    CardNum = row.CardNum,
+                    cTypeName = row.cTypeName
+                };
+                PosBill.JX_POSBill_Pays.Add(_payRow);
             }
             
         }
