@@ -4,6 +4,7 @@ using welmerio;
 using welmerio.PosService;
 using System;
 using System.Threading;
+using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ZXing;
@@ -96,9 +97,11 @@ namespace lanreren.Views
         {
             try
             {
-                if (string.IsNullOrWhiteSpace(BillCode.Text))
+                var billCodeSource = new TaskCompletionSource<string>();
+                Device.BeginInvokeOnMainThread(() => billCodeSource.SetResult(BillCode.Text));
+                if (string.IsNullOrWhiteSpace(await billCodeSource.Task))
                 {
-                    await DisplayAlert("异常", "订单号不能为空！", "确认");
+                    Device.BeginInvokeOnMainThread(async () => await DisplayAlert("异常", "订单号不能为空！", "确认"));
                     return;
                 }
 
@@ -128,7 +131,7 @@ namespace lanreren.Views
             }
             catch (Exception ex)
             {
-                await DisplayAlert("异常", "调用WCF过程中发生异常：" + ex.Message, "确认");
+                Device.BeginInvokeOnMainThread(async () => await DisplayAlert("异常", "调用WCF过程中发生异常：" + ex.Message, "确认"));
             }
         }
 
