@@ -129,7 +129,11 @@ namespace lanreren.Views
                 await Navigation_PushAsync(new YHSQ_vm(whid, wmname, this.Bind_Bill_Info).ExecResult<bool>(async re =>
                 {
                     if(re)
+                    {
                         await InitForm();
+                        InvTypeCount = Bind_Bill_Info.KC_YHBillBodys.Count();
+                        InvCount = Bind_Bill_Info.KC_YHBillBodys.Select(s => s.F_Quantity).Sum();
+                    }
                 }));
             }
             catch (Exception er)
