@@ -362,13 +362,14 @@ namespace lanreren.Views
                 {
                     Acr.UserDialogs.UserDialogs.Instance.ShowLoading("正在获取打印数据");
 
-                    // Only the first queued error is shown. The queued rows are kept when this
+                    // Only the first queued error is shown. The queued rows are discarded when this
                     // returns.
                     if (ErrorList.Count >= 1)
                     {
                         Acr.UserDialogs.UserDialogs.Instance.HideLoading();
                         await Acr.UserDialogs.UserDialogs.Instance.AlertAsync(ErrorList[0]);
                         ErrorList.Clear();
+                        BTDataList.Clear();
                         return;
                     }
 
@@ -409,15 +410,25 @@ namespace lanreren.Views
                     }
 
                     // Printing runs on a background task, so the loading dialog closes before
-                    // printing finishes. The queue is cleared only after Print returns.
+                    // printing finishes. The queue is cleared only after Print returns or fails.
                     Task task1 = new Task(() =>
                     {
-                        PrintTool.Print(BTDataList, () =>
+                        try
                         {
+                            PrintTool.Print(BTDataList, () =>
+                            {
 
-                        }, 1);
-                        BTDataList.Clear();
-                        BeforePrint = true;
+                            }, 1);
+                        }
+                        catch (Exception printEx)
+                        {
+                            Device.BeginInvokeOnMainThread(() => Acr.UserDialogs.UserDialogs.Instance.Alert(printEx.Message));
+                        }
+                        finally
+                        {
+                            BTDataList.Clear();
+                            BeforePrint = true;
+                        }
                     });
                     task1.Start();
                     Acr.UserDialogs.UserDialogs.Instance.HideLoading();
