@@ -105,8 +105,7 @@ namespace lanreren.Views
                 modstd.SetBaseParam(p_getposopers);
                 ServerOper serveroper = new ServerOper();
                 // Registers are loaded synchronously in the constructor while a loading mask is
-                // shown. If this throws, the mask may stay open because the catch does not hide
-                // it.
+                // shown. If this throws, the catch hides the mask.
                 PosService.Pos_App_ReInfo re_getposopers = serveroper.GetJX_PosOper(p_getposopers);
                 List<JX_PosOper_Re> posopers = JsonConvert.DeserializeObject<List<JX_PosOper_Re>>(re_getposopers.info);
 
@@ -123,6 +122,7 @@ namespace lanreren.Views
             }
             catch (Exception ex)
             {
+                Acr.UserDialogs.UserDialogs.Instance.HideLoading();
                 Acr.UserDialogs.UserDialogs.Instance.Alert("初始化查询窗口时出现错误,错误信息:" + ex.Message, "提示", "确定");
             }
         }
