@@ -99,12 +99,12 @@ namespace lanreren.Views
                 // sends a message.
                 if(action == "通知")
                 {
-                    // Reading Result blocks the UI thread until the service replies; an exception
-                    // from the call is caught by the handler below.
-                    reInfo = serverOper.PushNoticeToALL(aliyunPush).Result;
+                    // The call is awaited so the UI thread stays free; an exception from the call
+                    // is caught by the handler below.
+                    reInfo = await serverOper.PushNoticeToALL(aliyunPush);
                 }else
                 {
-                    reInfo = serverOper.PushMessageToALL(aliyunPush).Result;
+                    reInfo = await serverOper.PushMessageToALL(aliyunPush);
                 }
 
 
