@@ -155,61 +155,73 @@ namespace lanreren.Views
                     case 1:
                         {
                             IsChecked_b1 = true;
+                            SelectBgColor_b1 = btnColors[1];
                             break;
                         }
                     case 2:
                         {
                             IsChecked_b2 = true;
+                            SelectBgColor_b2 = btnColors[1];
                             break;
                         }
                     case 3:
                         {
                             IsChecked_b3 = true;
+                            SelectBgColor_b3 = btnColors[1];
                             break;
                         }
                     case 4:
                         {
                             IsChecked_b4 = true;
+                            SelectBgColor_b4 = btnColors[1];
                             break;
                         }
                     case 5:
                         {
                             IsChecked_b5 = true;
+                            SelectBgColor_b5 = btnColors[1];
                             break;
                         }
                     case 6:
                         {
                             IsChecked_b6 = true;
+                            SelectBgColor_b6 = btnColors[1];
                             break;
                         }
                     case 7:
                         {
                             IsChecked_b7 = true;
+                            SelectBgColor_b7 = btnColors[1];
                             break;
                         }
                     case 8:
                         {
                             IsChecked_b8 = true;
+                            SelectBgColor_b8 = btnColors[1];
                             break;
                         }
                     case 9:
                         {
                             IsChecked_b9 = true;
+                            SelectBgColor_b9 = btnColors[1];
                             break;
                         }
                     case 10:
                         {
                             IsChecked_b10 = true;
+                            SelectBgColor_b10 = btnColors[1];
                             break;
                         }
                     case 11:
                         {
                             IsChecked_b11 = true;
+                            SelectBgColor_b11 = btnColors[1];
                             break;
                         }
                     case 12:
                         {
                             IsChecked_b12 = true;
+                            SelectBgColor_b12 = btnColors[1];
                             break;
                         }
                     default:
