@@ -466,9 +466,9 @@ namespace lanreren.Views
                         }
                         isUpdate = true;
                         UserDialogs.Instance.ShowLoading("正在检查...");
-                        // The download runs synchronously on the calling thread and returns "" on
+                        // The download runs on a background thread and returns "" on
                         // any failure.
-                        var re_VName = GetVersionCode();
+                        var re_VName = await System.Threading.Tasks.Task.Run(() => GetVersionCode());
                         UserDialogs.Instance.HideLoading();
 
                         var versionManager = DependencyService.Get<VersionUpdate.IVersionManager>();
