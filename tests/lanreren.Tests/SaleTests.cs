@@ -303,7 +303,7 @@ namespace lanreren.Tests
             phone.LoadingTimeout = TimeSpan.FromMilliseconds(300);
             Assert.Contains("loading: 等待用户付款", ScanWithCamera("134567890123456789"));
             PosServer.NetPayOrder order;
-            lock (Backend.Sync) order = Backend.NetPayOrders.Last(o => o.ZFType == "wxpay");
+            lock (Backend.Sync) order = Backend.NetPayOrders.Last(o => o.ZFType == "sqb");
             Assert.False(order.Paid);
 
             // Unpaid, the bill can still go to the cashier.
@@ -316,7 +316,7 @@ namespace lanreren.Tests
             Assert.Contains("label: 应收：0.00", phone.Send("answer 确定"));
             var bill = Backend.SalesBillsCopy().Last();
             Assert.Equal(bills + 1, Backend.SalesBillsCopy().Count);
-            Assert.Equal("[微信扫码]:7.00;", (string)bill["PayRemark"]);
+            Assert.Equal("[收钱吧-扫码支付]:7.00;", (string)bill["PayRemark"]);
 
             ScanWithCamera("1002");
             Assert.Contains("(lanreren.Views.Cashier_page)", phone.Send("tap 结账(1)"));

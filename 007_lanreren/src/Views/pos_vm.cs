@@ -423,9 +423,9 @@ namespace lanreren.Views
                             DisPercent = item.DisPercent
                         });
                     }
-                    // Loading runs on a worker task while isCommit is set, so the loading dialog
-                    // shows for the whole rebuild.
-                    await Task.Run(async () =>
+                    // Loading runs while isCommit is set, so the loading dialog shows for the
+                    // whole rebuild.
+                    await ((Func<Task>)(async () =>
                     {
                         isCommit = true;
                         UserDialogs.Instance.ShowLoading("正在加载");
@@ -473,7 +473,7 @@ namespace lanreren.Views
                         Total();
                         UserDialogs.Instance.HideLoading();
                         isCommit = false;
-                    });
+                    }))();
 
                     isCanTuiHuo = false;
                 }
@@ -795,18 +795,21 @@ namespace lanreren.Views
         private int WXcount = 0;
         private int WXPayLast = 0;
         private bool WX_iswait = false;
+        private int WXPaid = 0;
 
         private Timer Alitimer;
         private PosInfo_NetPay Aliposinfo;
         private int Alicount = 0;
         private int AliPayLast = 0;
         private bool AliPay_iswait = false;
+        private int AliPaid = 0;
 
         private System.Threading.Timer sqbtimer;
         private PosInfo_NetPay sqbposinfo;
         private int sqbcount = 0;
         private int sqbPayLast = 0;
         private bool sqb_iswait = false;
+        private int sqbPaid = 0;
 
 
         public async Task AddInv(string InvCode, quadatia.mx_ScanBar scanpg = null)
@@ -846,10 +849,10 @@ namespace lanreren.Views
                             // when its pay model key is enabled and the code's length and leading
                             // digits fit that wallet.
                             if (InvCode.StartsWith("10") || InvCode.StartsWith("11") || InvCode.StartsWith("12")
-                           || InvCode.StartsWith("13") || InvCode.StartsWith("14") || InvCode.StartsWith("15"))
+                           || InvCode.StartsWith("13") || InvCode.StartsWith("14") || InvCode.StartsWith("15")
+                           || InvCode.StartsWith("25") || InvCode.StartsWith("26") || InvCode.StartsWith("27")
+                           || InvCode.StartsWith("28") || InvCode.StartsWith("29") || InvCode.StartsWith("30"))
                             {
-                                if (InvCode.StartsWith("25") || InvCode.StartsWith("26") || InvCode.StartsWith("27")
-                                || InvCode.StartsWith("28") || InvCode.StartsWith("29") || InvCode.StartsWith("30"))
                                 {
                                     UserDialogs.Instance.ShowLoading("正在支付");
 
@@ -877,6 +880,7 @@ namespace lanreren.Views
                                     var callback = new TimerCallback(sqbPayState);
                                     sqbposinfo = Info;
                                     sqbcount = 0;
+                                    sqbPaid = 0;
                                     // Polling starts at once and repeats every 2 s. The state
                                     // lives in fields, so only one payment of each kind can be
                                     // tracked at a time.
@@ -920,6 +924,7 @@ namespace lanreren.Views
                                 var callback = new TimerCallback(WeChatPayState);
                                 WXposinfo = Info;
                                 WXcount = 0;
+                                WXPaid = 0;
                                 WXtimer = new System.Threading.Timer(callback, null, 0, 2000);
 
                                 isCommit = false;
@@ -959,6 +964,7 @@ namespace lanreren.Views
                                 var callback = new TimerCallback(AliPayState);
                                 Aliposinfo = Info;
                                 Alicount = 0;
+                                AliPaid = 0;
                                 Alitimer = new System.Threading.Timer(callback, null, 0, 2000);
 
                                 isCommit = false;
@@ -1170,6 +1176,10 @@ namespace lanreren.Views
             }
             else if (rep.SuccessMsg == "SUCCESS")
             {
+                if (Interlocked.Exchange(ref WXPaid, 1) == 1)
+                {
+                    return;
+                }
                 var payRow = new JX_POSBill_Pay();
                 payRow.BillID = Guid.NewGuid();
                 payRow.cType = "06";
@@ -1227,6 +1237,10 @@ namespace lanreren.Views
             }
             else if (rep.SuccessMsg == "10000")
             {
+                if (Interlocked.Exchange(ref AliPaid, 1) == 1)
+                {
+                    return;
+                }
                 var payRow = new JX_POSBill_Pay();
                 payRow.BillID = Guid.NewGuid();
                 payRow.cType = "05";
@@ -1302,6 +1316,10 @@ namespace lanreren.Views
             }
             else if (rep.SuccessMsg == "SUCCESS")
             {
+                if (Interlocked.Exchange(ref sqbPaid, 1) == 1)
+                {
+                    return;
+                }
                 var payRow = new JX_POSBill_Pay();
                 payRow.BillID = Guid.NewGuid();
                 payRow.cType = "07";
@@ -2343,7 +2361,7 @@ namespace lanreren.Views
                         foreach (var kc_propertygroup in bresult.RInfo)
                         {
                             var newRow_ = new JX_XSBillBody_Pos();
-                            newRow_ = row;
+                            newRow_ = JsonConvert.DeserializeObject<JX_XSBillBody_Pos>(JsonConvert.SerializeObject(row));
                             newRow_.BillBodyID = Guid.NewGuid();//不加后台可能会检查回话影响
 
                             newRow_.InvPGID = kc_propertygroup.InvPGID;
