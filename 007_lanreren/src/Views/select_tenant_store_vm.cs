@@ -283,6 +283,7 @@ namespace lanreren.Views
                         // A null result means the user backed out of LoginChange, so nothing is
                         // registered and this page stays open.
                         if (connInfo != null) {
+                            try {
                             UserDialogs.Instance.ShowLoading("正在登录");
                             LoginConnUserInfo_Params _param = new LoginConnUserInfo_Params();
                             renvilix.modstd.SetBaseParam(_param);
@@ -323,6 +324,12 @@ namespace lanreren.Views
                             new DataOper().Update_T_Users(_tenant);
                             await Navigation_PopAsync();
                             SetResult(store);
+                            }
+                            catch (Exception ex)
+                            {
+                                UserDialogs.Instance.HideLoading();
+                                await UserDialogs.Instance.AlertAsync(ex.Message, "错误提示");
+                            }
                         }
                         }
                     ));
@@ -335,6 +342,7 @@ namespace lanreren.Views
                     // the device unregistered.
                     if (result == "true")
                     {
+                        try {
                         UserDialogs.Instance.ShowLoading("正在登录");
                         LoginConnUserInfo_Params _param = new LoginConnUserInfo_Params();
                         renvilix.modstd.SetBaseParam(_param);
@@ -376,6 +384,12 @@ namespace lanreren.Views
                         new DataOper().Update_T_Users(_tenant);
                         await Navigation_PopAsync();
                         SetResult(store);
+                        }
+                        catch (Exception ex)
+                        {
+                            UserDialogs.Instance.HideLoading();
+                            await UserDialogs.Instance.AlertAsync(ex.Message, "错误提示");
+                        }
                     }
                 }));
 
