@@ -406,8 +406,8 @@ namespace lanreren.Views
                 //防止后面首页闪退  提前检测确认网络连接情况
                 if (!modstd.Check_network())
                 {
-                    // Returning here leaves the loading dialog shown, because HideLoading is only
-                    // reached on the later paths.
+                    // The loading dialog is hidden before returning without a query.
+                    UserDialogs.Instance.HideLoading();
                     return;
                 }
                 Pos_App_ReInfo re = await new ServerOper().GetKC_Stock_Inv_Re(search);
@@ -609,6 +609,7 @@ namespace lanreren.Views
             {
                 search.PageNumber = 1;
                 search.QuickSearch = SearchBar_Text;
+                search.BarCode = null;
                 await SearchData();
             }
             catch (Exception ex)
