@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Security.Cryptography;
 using System.Threading;
 using Xamarin.Forms;
 
@@ -23,8 +24,10 @@ namespace norsatro.Convert
 
             string fName = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "TempFile/");
             if (!Directory.Exists(fName)) { Directory.CreateDirectory(fName); }
-            // Each call writes a new uniquely named file, so files accumulate in TempFile.
-            fName += Guid.NewGuid().ToString();
+            // Each file is named by a hash of its content, so the same image reuses one file in TempFile,
+            // written once.
+            using (var sha = SHA256.Create()) { fName += BitConverter.ToString(sha.ComputeHash(buffer)).Replace("-", ""); }
+            if (File.Exists(fName)) { return ImageSource.FromFile(fName); }
             //写入临时文件
             var fs = new FileStream(fName, FileMode.Create, FileAccess.ReadWrite);
             fs.Write(buffer, 0, buffer.Length);
