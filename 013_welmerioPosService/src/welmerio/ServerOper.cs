@@ -27,13 +27,13 @@ namespace welmerio
         /// </summary>
         public IPosService_APP operS { get; set; }
         /// <summary>
-        /// Each instance builds its own proxy with a default BasicHttpBinding. Several ServerOper
-        /// objects therefore mean several independent channels, and all of them point at the same
-        /// URL.
+        /// Each instance builds its own proxy with a BasicHttpBinding, transport-secured for an https
+        /// address. Several ServerOper objects therefore mean several independent channels, and all
+        /// of them point at the same URL.
         /// </summary>
         public ServerOper()
         {
-            BasicHttpBinding binding = new BasicHttpBinding();
+            BasicHttpBinding binding = new BasicHttpBinding(SOAPUrl.StartsWith("https:") ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None);
             EndpointAddress endpoint = new EndpointAddress(SOAPUrl);
             operS = new PosService.PosService_APPClient(binding, endpoint);
         }
