@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.Security.Cryptography;
 using Xamarin.Forms;
 
 namespace lanreren.Views
@@ -35,7 +36,7 @@ namespace lanreren.Views
             {
                 return null;
             }
-            // The trailing slash matters because the GUID is appended by plain string
+            // The trailing slash matters because the hash is appended by plain string
             // concatenation, which puts the file inside TempFile.
             string tempFileName = Path.Combine(
                 Environment.GetFolderPath(
@@ -45,9 +46,16 @@ namespace lanreren.Views
                 Directory.CreateDirectory(tempFileName);
             }
 
-            // Each call gets a fresh GUID name, so every conversion writes its own file, even for
-            // the same base64 value.
-            tempFileName += System.Guid.NewGuid().ToString();
+            // Each file is named by a hash of its content, so the same image reuses one file in
+            // TempFile, written once.
+            using (var sha = SHA256.Create())
+            {
+                tempFileName += BitConverter.ToString(sha.ComputeHash(bytes)).Replace("-", "");
+            }
+            if (File.Exists(tempFileName))
+            {
+                return ImageSource.FromFile(tempFileName);
+            }
 
             FileStream fileStreamResult = new FileStream(tempFileName, FileMode.Create, FileAccess.ReadWrite);
             fileStreamResult.Write(bytes, 0, bytes.Length);
