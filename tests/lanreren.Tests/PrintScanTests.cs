@@ -192,6 +192,8 @@ namespace lanreren.Tests
             {
                 missed = SellForCash("1002");
                 Assert.True(Eventually(() => Printer.Refused > refused));
+                Assert.Contains("read failed", ScreenShowing("read failed"));
+                Run("answer 确定");
             }
             finally
             {

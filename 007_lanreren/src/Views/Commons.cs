@@ -264,7 +264,7 @@ namespace lanreren.Views
                         // Printing runs on a background task that is not awaited. The loading
                         // dialog is hidden at once, and the buffer is cleared once Print returns
                         // or fails (printer busy or gone), so a failed receipt does not come out
-                        // again in front of the next one.
+                        // again in front of the next one; a failure is shown.
                         System.Threading.Tasks.Task task = new System.Threading.Tasks.Task(() =>
                         {
                             try
@@ -273,6 +273,10 @@ namespace lanreren.Views
                             {
 
                             }, printwidthtype);
+                            }
+                            catch (Exception printEx)
+                            {
+                                Device.BeginInvokeOnMainThread(() => UserDialogs.Instance.Alert(printEx.Message));
                             }
                             finally
                             {
