@@ -2360,8 +2360,7 @@ namespace lanreren.Views
 
                         foreach (var kc_propertygroup in bresult.RInfo)
                         {
-                            var newRow_ = new JX_XSBillBody_Pos();
-                            newRow_ = JsonConvert.DeserializeObject<JX_XSBillBody_Pos>(JsonConvert.SerializeObject(row));
+                            var newRow_ = JsonConvert.DeserializeObject<JX_XSBillBody_Pos>(JsonConvert.SerializeObject(row));
                             newRow_.BillBodyID = Guid.NewGuid();//不加后台可能会检查回话影响
 
                             newRow_.InvPGID = kc_propertygroup.InvPGID;
