@@ -191,8 +191,8 @@ namespace quadatia
         {
             // The display ratio is Height/Width but the camera ratio is Width/Height, because
             // camera sizes are reported landscape. For example, a 1080x1920 display gives 1.78,
-            // and a 1280x720 camera gives 1.78, within 0.1. The result is the last matching entry
-            // in list order, or null if the list is empty or nothing matches.
+            // and a 1280x720 camera gives 1.78, within 0.1. The result is the matching entry whose
+            // height is closest to the display's, or null if the list is empty or nothing matches.
             CameraResolution result = null;
 
             //Aspect ratio tolerance
@@ -209,8 +209,8 @@ namespace quadatia
                 if (Math.Abs(r.Height - displayHeight) < minDiff)
                 {
                     minDiff = Math.Abs(r.Height - displayHeight);
+                    result = r;
                 }
-                result = r;
             }
             return result;
         }
