@@ -107,6 +107,7 @@ namespace lanreren.Views
             PosService.Pos_App_ReInfo re_info = await wcfOper.GetKC_InvByCon(invparam).ConfigureAwait(true);
             if (re_info.errcode != 0)
             {
+                UserDialogs.Instance.HideLoading();
                 await UserDialogs.Instance.AlertAsync(re_info.errormsg, "查找存货", "确定");
                 return;
             }
@@ -115,6 +116,7 @@ namespace lanreren.Views
             PosService.Pos_App_ReInfo re_info2 = await wcfOper.GetInvClassByCon(clasparam);
             if (re_info2.errcode != 0)
             {
+                UserDialogs.Instance.HideLoading();
                 await UserDialogs.Instance.AlertAsync(re_info2.errormsg, "查找分类", "确定");
                 return;
             }
@@ -400,10 +402,14 @@ namespace lanreren.Views
             PosService.Pos_App_ReInfo re_info = await wcfOper.GetKC_InvByCon(invparam).ConfigureAwait(true);
             if (re_info.errcode != 0)
             {
+                UserDialogs.Instance.HideLoading();
                 await UserDialogs.Instance.AlertAsync(re_info.errormsg, "查找存货", "确定");
                 return;
             }
             Invs = JsonConvert.DeserializeObject<ObservableCollection<KC_Inv_view>>(re_info.info);
+            // Paging starts again from this first page, as after the first load.
+            CanLoadMore = true;
+            LoadStatus = LoadMoreStatus.StatusHasData;
             // Quantities already chosen are copied back onto the freshly loaded rows so the list
             // does not show zeros for items in the selection.
             SetInvQuantity();
@@ -421,13 +427,15 @@ namespace lanreren.Views
             try
             {
                 LoadStatus = LoadMoreStatus.StatusLoading;
-                // The page number goes up before the request, so a failed request still skips that
-                // page on the next attempt.
+                // The page number goes up before the request and goes back down when it fails, so
+                // the next attempt asks for the same page again.
                 invparam.PageNumber = invparam.PageNumber + 1;
 
                 PosService.Pos_App_ReInfo re_info = await wcfOper.GetKC_InvByCon(invparam).ConfigureAwait(true);
                 if (re_info.errcode != 0)
                 {
+                    invparam.PageNumber = invparam.PageNumber - 1;
+                    LoadStatus = LoadMoreStatus.StatusHasData;
                     UserDialogs.Instance.Alert($"获取信息失败,返回信息：{re_info.errormsg}", "提示", "确定");
                     return;
                 }
@@ -453,7 +461,9 @@ namespace lanreren.Views
             }
             catch (Exception ex)
             {
-                throw ex;
+                invparam.PageNumber = invparam.PageNumber - 1;
+                LoadStatus = LoadMoreStatus.StatusHasData;
+                UserDialogs.Instance.Alert($"获取信息失败,返回信息：{ex.Message}", "提示", "确定");
             }
 
         }
@@ -558,6 +568,7 @@ namespace lanreren.Views
             PosService.Pos_App_ReInfo re_info = await wcfOper.GetKC_InvByCon(invparam).ConfigureAwait(true);
             if (re_info.errcode != 0)
             {
+                UserDialogs.Instance.HideLoading();
                 await UserDialogs.Instance.AlertAsync(re_info.errormsg, "查找存货", "确定");
                 return;
             }
