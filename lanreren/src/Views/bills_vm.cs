@@ -189,6 +189,7 @@ namespace lanreren.Views
         public ICommand comm_Refresh { get; set; }
         private async Task RefreshBills()
         {
+            var pageNumber = this.QueryParams.PageNumber;
             try
             {
                 // Every refresh restarts from page 1 and replaces the list. LoadMoreData relies on
@@ -203,8 +204,9 @@ namespace lanreren.Views
                 if (info.errcode != Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.Alert("获取历史单据失败,返回信息：" + info.errormsg, "提示", "确定");
-                    // On a server error the current rows, CanLoadMore and LoadStatus are left as
-                    // they were. The finally block still hides the loading mask.
+                    // On a server error the current rows, their page number, CanLoadMore and
+                    // LoadStatus are left as they were. The finally block still hides the loading mask.
+                    this.QueryParams.PageNumber = pageNumber;
                     return;
                 }
                 var list = JsonConvert.DeserializeObject<List<JX_XSBill_Pos>>(info.info);
@@ -234,6 +236,7 @@ namespace lanreren.Views
             }
             catch (Exception ex)
             {
+                this.QueryParams.PageNumber = pageNumber;
                 UserDialogs.Instance.Alert("刷新历史单据出现问题,异常信息：" + ex.Message, "提示", "确定");
             }
             finally
@@ -260,14 +263,15 @@ namespace lanreren.Views
                 }
                 else
                 {   //为保证，单据加载完不重新请求服务器加载单据，加载下一页，加载完毕显示加载完毕功能
-                    // PageNumber is raised before the request and is not rolled back if the server
-                    // returns an error or the call throws. The next load-more then skips a page.
+                    // PageNumber is raised before the request and rolled back if the server returns
+                    // an error or the call throws, so the next load-more asks for that page again.
                     this.QueryParams.PageNumber+=1;
                     UserDialogs.Instance.ShowLoading("正在加载", MaskType.Clear);
                     renvilix.modstd.SetBaseParam(this.QueryParams);
                     var info = await wcfOper.GetJX_XSBill(this.QueryParams);
                     if (info.errcode != Pos_App_ErrorCode.OK)
                     {
+                        this.QueryParams.PageNumber-=1;
                         UserDialogs.Instance.Alert("获取历史单据失败,返回信息：" + info.errormsg, "提示", "确定");
                         return;
                     }
@@ -297,6 +301,7 @@ namespace lanreren.Views
             }
             catch (Exception ex)
             {
+                this.QueryParams.PageNumber-=1;
                 UserDialogs.Instance.Alert("刷新历史单据出现问题,异常信息：" + ex.Message, "提示", "确定");
             }
             finally
