@@ -133,7 +133,10 @@ namespace PosServer
             if (total > 0 && pays.Count == 0) throw Fail("请选择付款方式");
             foreach (var p in pays)
                 if (!PayModels.ContainsKey(p.type)) throw Fail("不支持的付款方式：" + (p.name ?? p.type));
-            if (pays.Sum(p => p.money) != total) throw Fail("收款金额与单据金额不一致");
+            // Cash over the total of a sale is the change given back; any other difference is refused.
+            decimal change = pays.Sum(p => p.money) - total;
+            if (change < 0 || change > 0 && (isReturn || change > pays.Where(p => p.type == "01").Sum(p => p.money)))
+                throw Fail("收款金额与单据金额不一致");
 
             var vmid = Gid(bill["VMID"]);
             var member = MemberOf(s, vmid);

@@ -58,17 +58,17 @@ namespace lanreren.Tests
             Assert.Contains("label BtnText: 现金", cashier);
             Assert.Contains("label BtnText: 储值卡", cashier);
 
-            // The change is shown, but the received amount must match the bill to save it.
+            // Less than the bill is refused; more is saved, the rest shown as change.
             Assert.Contains("entry entry_inputval: \"7.00\"", phone.Send("tap 现金"));
-            phone.Send("type entry_inputval 10");
-            Assert.Contains("label: 找零：3.00 元", phone.Send("tap 确定"));
+            phone.Send("type entry_inputval 5");
+            phone.Send("tap 确定");
             Assert.Contains("单据应收金额和收款金额不一致", phone.Send("tap 结账"));
             phone.Send("answer 确定");
             Assert.Equal(bills, Backend.SalesBillsCopy().Count);
 
             phone.Send("tap 现金");
-            phone.Send("type entry_inputval 7");
-            phone.Send("tap 确定");
+            phone.Send("type entry_inputval 10");
+            Assert.Contains("label: 找零：3.00 元", phone.Send("tap 确定"));
             Assert.Contains("单据提交成功！", phone.Send("tap 结账"));
             var next = phone.Send("answer 确定");
 
@@ -79,7 +79,7 @@ namespace lanreren.Tests
             Assert.Equal(bills + 1, saved.Count);
             var bill = saved.Last();
             Assert.Equal(7.00m, (decimal)bill["TotalMoney"]);
-            Assert.Equal("[现金]:7.00;", (string)bill["PayRemark"]);
+            Assert.Equal("[现金]:10.00;", (string)bill["PayRemark"]);
             Assert.Equal(2m, (decimal)((JArray)bill["JX_XSBillBodys"]).Single()["F_Quantity"]);
             Assert.Equal(stock - 2, Backend.StockOf("总店", "1002"));
         }

@@ -68,6 +68,7 @@ namespace lanreren.Views
             YSMoney = PosBill.TotalMoney;
             SMoney = 0;
             InitForm(ModelsStack);
+            IsFirst = false;
             Title = _Title;
             isZXZF = false;
         }
@@ -108,6 +109,7 @@ namespace lanreren.Views
             SMoney = 0;
             ReturnMoney = YSMoney - SMoney;
             InitForm(ModelsStack);
+            IsFirst = false;
             Title = _Title;
         }
 
@@ -241,9 +243,10 @@ namespace lanreren.Views
                 modstd.SetBaseParam(info);
 
                 var Bill_Result = await oper.GetPayModels(info);
-                // On failure the loading dialog is left up, and no buttons are built.
+                // On failure the loading dialog is hidden, and no buttons are built.
                 if (Bill_Result.errcode != Pos_App_ErrorCode.OK)
                 {//获取POS支付方式失败
+                    UserDialogs.Instance.HideLoading();
                     await UserDialogs.Instance.AlertAsync(Bill_Result.errormsg, "");
                     return;
                 }
@@ -1329,7 +1332,8 @@ namespace lanreren.Views
                     isCommit = false;
                     return;
                 }
-                if (Math.Round(YSMoney, 2) != Math.Round(SMoney, 2))
+                // Cash over the amount due on a sale is change, so it is taken off what was received.
+                if (Math.Round(YSMoney, 2) != Math.Round(SMoney - (PosBill.isTF ? 0 : ReturnMoney), 2))
                 {
                     string amt_Txt = "单据应收金额和收款金额不一致";
                     if (PosBill.isTF)//退款
