@@ -219,12 +219,14 @@ namespace lanreren.Views
                 {
                     UserDialogs.Instance.ShowLoading("正在获取打印数据");
 
-                    // A queued error stops the print, and only the first message is shown.
+                    // A queued error stops the print, and only the first message is shown. The
+                    // buffered lines of that receipt are dropped with it.
                     if (ErrorList.Count >= 1)
                     {
                         UserDialogs.Instance.HideLoading();
                         await UserDialogs.Instance.AlertAsync(ErrorList[0]);
                         ErrorList.Clear();
+                        BTDataList.Clear();
                     }
                     else
                     {
@@ -262,14 +264,17 @@ namespace lanreren.Views
                             return;
                         }
                         // Printing runs on a background task that is not awaited. The loading
-                        // dialog is hidden at once, and the buffer is cleared once Print returns
-                        // or fails (printer busy or gone), so a failed receipt does not come out
-                        // again in front of the next one; a failure is shown.
+                        // dialog is hidden at once. The task prints its own copy of the buffer,
+                        // which is cleared at once, so a failed receipt does not come out again
+                        // in front of the next one and the next one's lines are kept; a failure
+                        // is shown.
+                        var printList = new List<BTData>(BTDataList);
+                        BTDataList.Clear();
                         System.Threading.Tasks.Task task = new System.Threading.Tasks.Task(() =>
                         {
                             try
                             {
-                            PrintTool.Print(BTDataList, () =>
+                            PrintTool.Print(printList, () =>
                             {
 
                             }, printwidthtype);
@@ -280,7 +285,6 @@ namespace lanreren.Views
                             }
                             finally
                             {
-                            BTDataList.Clear();
                             BeforePrint = true;
                             }
                         });
