@@ -52,9 +52,8 @@ namespace lanreren.Views
 
                 if (temp != null)
                 {
-                    // The restore runs on a thread-pool task started without awaiting, so
-                    // OnAppearing carries on to the scanner and toolbar setup while the JSON is
-                    // parsed. PDBill and the counters are assigned from that background thread.
+                    // The restore task runs at once on the UI thread, so PDBill and the counters
+                    // are set there and an edited bill below is applied after it.
                     var newTask = new Task(() =>
                     {
                         var bill = JsonConvert.DeserializeObject<KC_PDBill_Pos>(temp.Bill);
@@ -75,7 +74,7 @@ namespace lanreren.Views
                         }
                     });
 
-                    newTask.Start();
+                    newTask.RunSynchronously();
                 }
             }
 
@@ -1566,7 +1565,7 @@ UserDialogs.Instance.PromptAsync("请输入折扣", "修改折扣", "确定", "�
                 }
                 if (DSCIndexs != null && DSCIndexs.Count >= 1)
                 {
-                    DSCIndexs = DSCIndexs.Distinct().OrderBy(i => i).ToList();
+                    DSCIndexs = DSCIndexs.Distinct().OrderBy(i => reList.IndexOf(i)).ToList();
                     foreach (var item in DSCIndexs)
                     {
                         reList.Remove(item);

@@ -2441,7 +2441,7 @@ namespace lanreren.Views
                 // passes is removed once.
                 if (DSCIndexs != null && DSCIndexs.Count >= 1)
                 {
-                    DSCIndexs = DSCIndexs.Distinct().OrderBy(i => i).ToList();
+                    DSCIndexs = DSCIndexs.Distinct().OrderBy(i => reList.IndexOf(i)).ToList();
                     foreach (var dsc in DSCIndexs)
                     {
                         reList.Remove(dsc);
