@@ -83,6 +83,7 @@ namespace lanreren
                 { 
                     if (!Check_network())
                     {
+                        await My_FNPage.PushAsync(new Views.login_page(curUser.UserCode));
                         return;
                     }
 
@@ -494,6 +495,7 @@ namespace lanreren
                         Pos_App_ReInfo reinfo = await new welmerio.ServerOper().SetConnInfo(param_logininfo);
                         if (reinfo.errcode != Pos_App_ErrorCode.OK)
                         {
+                            UserDialogs.Instance.HideLoading();
                             await UserDialogs.Instance.AlertAsync(reinfo.errormsg, "错误提示");
                             return;
                         }

@@ -47,13 +47,25 @@ namespace lanreren.Tests
         }
 
         [Fact]
-        public void A_stored_user_without_auto_login_finds_their_code_on_the_login_page()
+        public void A_stored_user_without_auto_login_or_offline_finds_their_code_on_the_login_page()
         {
             DBConfig.InitDB();
             new DataOper().Update_T_Users_WhenLogin(new T_Users { UserID = Guid.NewGuid(), UserCode = "clerk", PWD = "pw", isCurrent = true, isAutoLogin = false });
 
             var login = StartApp();
             Assert.Equal("clerk", UiThread.Invoke(() => login.FindByName<Entry>("tb_usercode").Text));
+
+            new DataOper().Update_T_Users_WhenLogin(new T_Users { UserID = Guid.NewGuid(), UserCode = "auto", PWD = "pw", isCurrent = true, isAutoLogin = true });
+            Xamarin.Essentials.Connectivity.NetworkAccess = Xamarin.Essentials.NetworkAccess.None;
+            try
+            {
+                login = StartApp();
+            }
+            finally
+            {
+                Xamarin.Essentials.Connectivity.NetworkAccess = Xamarin.Essentials.NetworkAccess.Internet;
+            }
+            Assert.Equal("auto", UiThread.Invoke(() => login.FindByName<Entry>("tb_usercode").Text));
         }
     }
 }
