@@ -51,6 +51,9 @@ namespace lanreren.Views
             set => this.RaiseAndSetIfChanged(ref _InvPCs, value);
         }
 
+        [Reactive]
+        public KC_PiCi SelectPC { get; set; }
+
         private bool _InvIsRef=false;
         [Reactive,DefaultValue(false)]
         public bool InvIsRef
@@ -105,10 +108,8 @@ namespace lanreren.Views
             try
             {
 
-                // The first batch in the list is always the one taken, whatever the page shows as
-                // selected. If the list has not loaded yet, this throws and the error alert is
-                // shown.
-                KC_PiCi selectPC =InvPCs.FirstOrDefault();
+                // The batch selected in the list is taken; with none selected the alert asks for one.
+                KC_PiCi selectPC =SelectPC;
 
                 if (selectPC == null)
                 {
