@@ -135,13 +135,31 @@ namespace lanreren.Tests
         {
             LogIn("manager", "888888");
             Send("tap 选择门店 #2");
-            for (int i = 0; i < 20; i++)
+            for (int i = 0; i < 40; i++)
                 Sell(("1001", 1));
             var sale = Sell(("1002", 1));
             var back = Sell(true, null, ("1002", 1));
             int inStore = PosBackend.Server.Backend.SalesBillsCopy().Count(b => (string)b["SName"] == EastStore);
 
             var screen = Send("tap tab:单据");
+            Assert.Equal(20, Rows(screen, "list lv_Bills").Count);
+
+            // a load-more and a refresh the server refuses leave the pages to come as they were
+            var manager = PosBackend.Server.Backend.FindUser("manager");
+            manager.Locked = true;
+            Assert.Contains("获取历史单据失败", Send("tap 加载更多"));
+            Send("answer 确定");
+            manager.Locked = false;
+            Assert.Equal(40, Rows(Send("tap 加载更多"), "list lv_Bills").Count);
+            manager.Locked = true;
+            Assert.Contains("获取历史单据失败", Send("pull lv_Bills"));
+            Send("answer 确定");
+            manager.Locked = false;
+            var rows = Rows(Send("tap 加载更多"), "list lv_Bills").Select(r => r.Substring(r.IndexOf(']') + 1)).ToList();
+            Assert.Equal(Math.Min(inStore, 60), rows.Count);
+            Assert.Equal(rows.Count, rows.Distinct().Count());
+
+            screen = Send("pull lv_Bills");
             Assert.Equal(20, Rows(screen, "list lv_Bills").Count);
             screen = Send("tap 加载更多");
             Assert.Equal(Math.Min(inStore, 40), Rows(screen, "list lv_Bills").Count);

@@ -189,7 +189,6 @@ namespace lanreren.Views
         public ICommand comm_Refresh { get; set; }
         private async Task RefreshBills()
         {
-            var pageNumber = this.QueryParams.PageNumber;
             try
             {
                 // Every refresh restarts from page 1 and replaces the list. LoadMoreData relies on
@@ -204,9 +203,10 @@ namespace lanreren.Views
                 if (info.errcode != Pos_App_ErrorCode.OK)
                 {
                     UserDialogs.Instance.Alert("获取历史单据失败,返回信息：" + info.errormsg, "提示", "确定");
-                    // On a server error the current rows, their page number, CanLoadMore and
-                    // LoadStatus are left as they were. The finally block still hides the loading mask.
-                    this.QueryParams.PageNumber = pageNumber;
+                    // On a server error the current rows, CanLoadMore and LoadStatus are left as
+                    // they were, and the page number is that of the last page shown. The finally
+                    // block still hides the loading mask.
+                    this.QueryParams.PageNumber = (JX_XSBills.Count + this.QueryParams.PageSize - 1) / this.QueryParams.PageSize;
                     return;
                 }
                 var list = JsonConvert.DeserializeObject<List<JX_XSBill_Pos>>(info.info);
@@ -236,7 +236,7 @@ namespace lanreren.Views
             }
             catch (Exception ex)
             {
-                this.QueryParams.PageNumber = pageNumber;
+                this.QueryParams.PageNumber = (JX_XSBills.Count + this.QueryParams.PageSize - 1) / this.QueryParams.PageSize;
                 UserDialogs.Instance.Alert("刷新历史单据出现问题,异常信息：" + ex.Message, "提示", "确定");
             }
             finally
