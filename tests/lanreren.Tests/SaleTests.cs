@@ -164,6 +164,38 @@ namespace lanreren.Tests
         }
 
         [Fact]
+        public void The_item_picker_gets_over_loads_the_server_refuses_and_pages_again_after_a_refresh()
+        {
+            OnPosTab();
+            var clerk = Backend.FindUser("clerk");
+            try
+            {
+                clerk.Locked = true;
+                Assert.Contains("用户已被锁定", phone.Send("tap [add]"));
+                Assert.DoesNotContain("loading:", phone.Send("answer 确定"));
+                phone.Send("back");
+                clerk.Locked = false;
+                Assert.Contains("label: 加载更多", phone.Send("tap [add]"));
+
+                clerk.Locked = true;
+                Assert.Contains("获取信息失败", phone.Send("tap 加载更多"));
+                Assert.Contains("label: 加载更多", phone.Send("answer 确定"));
+                clerk.Locked = false;
+                Assert.Contains("label: 没有更多数据了", phone.Send("tap 加载更多"));
+
+                clerk.Locked = true;
+                Assert.Contains("用户已被锁定", phone.Send("pull lv_invinfo"));
+                Assert.DoesNotContain("loading:", phone.Send("answer 确定"));
+                clerk.Locked = false;
+                Assert.Contains("label: 加载更多", phone.Send("pull lv_invinfo"));
+            }
+            finally
+            {
+                clerk.Locked = false;
+            }
+        }
+
+        [Fact]
         public void The_menu_edits_the_selected_line_and_a_failed_scan_leaves_checkout_working()
         {
             OnPosTab();

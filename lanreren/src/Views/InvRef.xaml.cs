@@ -402,6 +402,7 @@ namespace lanreren.Views
             PosService.Pos_App_ReInfo re_info = await wcfOper.GetKC_InvByCon(invparam).ConfigureAwait(true);
             if (re_info.errcode != 0)
             {
+                InvIsRef = false;
                 UserDialogs.Instance.HideLoading();
                 await UserDialogs.Instance.AlertAsync(re_info.errormsg, "查找存货", "确定");
                 return;
