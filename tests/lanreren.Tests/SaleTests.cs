@@ -52,6 +52,13 @@ namespace lanreren.Tests
             Assert.Contains("| 可乐 | 1002 |", pos);
             Assert.Contains("label: 应收：7.00", pos);
 
+            // pay methods the server refuses leave no loading mask behind
+            Backend.FindUser("clerk").Locked = true;
+            try { Assert.Contains("用户已被锁定", phone.Send("tap 结账(2)")); }
+            finally { Backend.FindUser("clerk").Locked = false; }
+            Assert.DoesNotContain("loading:", phone.Send("answer 确定"));
+            phone.Send("back");
+
             var cashier = phone.Send("tap 结账(2)");
             Assert.Contains("(lanreren.Views.Cashier_page)", cashier);
             Assert.DoesNotContain("dialog", cashier);
