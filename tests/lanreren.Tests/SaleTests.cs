@@ -195,6 +195,11 @@ namespace lanreren.Tests
                 Assert.DoesNotContain("loading:", phone.Send("answer 确定"));
                 clerk.Locked = false;
                 Assert.Contains("label: 加载更多", phone.Send("pull lv_invinfo"));
+
+                Assert.Contains("[1] 零食", phone.Send("pick lv_l_invcls 1"));
+                clerk.Locked = true;
+                Assert.Contains("用户已被锁定", phone.Send("tap 零食"));
+                Assert.DoesNotContain("loading:", phone.Send("answer 确定"));
             }
             finally
             {
